@@ -1,0 +1,10 @@
+namespace IDJet
+{
+    public enum FigureType
+    {
+        Line,
+        Rect,
+        Ellipse,
+        Fan
+    }
+}
