@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using IDJet;
 using Microsoft.Win32;
 using System.IO;
-using System.Windows.Media;
-using System.Windows.Input;
 
 namespace IDJet
 {

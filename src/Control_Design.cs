@@ -87,7 +87,7 @@ namespace IDJet
 						r.Width *= Ratio;
 						r.Height *= Ratio;
 						Pen		pen = new Pen(Color.Blue);
-						if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigType.Rect)
+						if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigureType.Rect)
 						{
 							Utils.DrawSelectoon(g, (r),POINT_TYPE.RECT4);
 						}
@@ -125,7 +125,7 @@ namespace IDJet
 				if (SelectObj != null)
 				{
 					RectangleF	r = SelectObj.GetFrameRect();
-					if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigType.Rect)
+					if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigureType.Rect)
 					{
 						MoveHandle = Utils.CheckHandle(new PointF(x, y), r,POINT_TYPE.RECT4);
 					}
@@ -568,7 +568,7 @@ namespace IDJet
 					y = (e.Location.Y - LabelRect.Y)/Ratio;
 
 					RectangleF	r = SelectObj.GetFrameRect();
-					if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigType.Rect)
+					if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigureType.Rect)
 					{
 						OverHandle = Utils.CheckHandle(new PointF(x, y), r,POINT_TYPE.RECT4);
 					}

@@ -43,6 +43,7 @@ namespace IDJet
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
+            Directory.CreateDirectory(appdataStr + "\\IDJet");
             if (!File.Exists(appdataStr + "\\IDJet\\Common.mdb") || !File.Exists(appdataStr + "\\IDJet\\Individual.mdb"))
             {
                 try
@@ -322,7 +323,7 @@ namespace IDJet
                     pPtrintForm.FillIndividualTable();
                     changePrint = false;
                 }
-                pPtrintForm.LabelData = pDesignForm.DesignData;
+                pPtrintForm.LabelData = Control_Design.DesignData;
                 formNumber = 5;
                 ChangeTitle();
             }
@@ -607,7 +608,7 @@ namespace IDJet
                     pDesignForm.LoadDesignData();
                     pDesignForm.UpdateData();
                     pDesignForm.UpdatePicture();
-                    pPtrintForm.LabelData = pDesignForm.DesignData;
+                    pPtrintForm.LabelData = Control_Design.DesignData;
 
                     // 完了
                     MessageBox.Show("バックアップを復元しました。", "完了");
