@@ -27,7 +27,7 @@ namespace IDJet.Tests
                 for (int y = (int)(mm.Top * 10) + 1; y < (int)(mm.Bottom * 10) - 1; y++)
                 {
                     Color c = bmp.GetPixel(x, y);
-                    if (c.R < 128 || c.G < 128 || c.B < 128) n++;
+                    if (c.R < 200 || c.G < 200 || c.B < 200) n++;
                 }
             return n;
         }
@@ -116,6 +116,29 @@ namespace IDJet.Tests
             // C=12 O=24 D=13 E=14 3=3 9=9 の和 75 を 43 で割った余り 32 は W
             Assert.Equal("CODE39W", Decode(bmp, code39.Position));
             Assert.Equal("CODE39", Decode(bmp, plain.Position));
+        }
+
+        [Fact]
+        public void TextFollowsAlignmentLineSpacingAndShadow()
+        {
+            LabelInfo label = new LabelInfo();
+            TextObj right = Add(label, new TextObj { Alignment = TextAlignment.Right }, 2, 2, 80, 5, "AB");
+            TextObj justify = Add(label, new TextObj { Alignment = TextAlignment.Justify }, 2, 10, 80, 5, "AB");
+            TextObj lines = Add(label, new TextObj { LineSpacing = 50 }, 2, 20, 80, 5, "A\r\nB");
+            TextObj shadow = Add(label, new TextObj { Shadow = true, FontColor = Color.White }, 2, 40, 80, 5, "AB");
+            Bitmap bmp = Draw(label, true);
+
+            // 右寄せは右端だけ、均等割り付けは両端に文字がある
+            Assert.Equal(0, Inked(bmp, new RectangleF(2, 2, 60, 5)));
+            Assert.True(Inked(bmp, new RectangleF(72, 2, 10, 5)) > 20);
+            Assert.True(Inked(bmp, new RectangleF(2, 10, 5, 5)) > 20);
+            Assert.True(Inked(bmp, new RectangleF(77, 10, 5, 5)) > 20);
+            Assert.Equal(0, Inked(bmp, new RectangleF(20, 10, 40, 5)));
+            // 10pt の文字の高さ 3.5mm に 50% を足した 5.3mm 下に 2 行目
+            Assert.Equal(0, Inked(bmp, new RectangleF(2, 24, 10, 1.2f)));
+            Assert.True(Inked(bmp, new RectangleF(2, 25.3f, 10, 3.5f)) > 20);
+            // 白い文字の下に灰色の影
+            Assert.True(Inked(bmp, new RectangleF(2, 40, 20, 5)) > 20);
         }
     }
 }
