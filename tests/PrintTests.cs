@@ -1,0 +1,156 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using IDJet;
+using Mono.Data.Sqlite;
+using Xunit;
+using ZXing;
+
+namespace IDJet.Tests
+{
+    public class PrintTests
+    {
+        private static object Field(object obj, string name)
+        {
+            return obj.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obj);
+        }
+
+        private static void Call(object obj, string name, object arg)
+        {
+            typeof(PrintDocument).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(obj, new object[] { arg });
+        }
+
+        private static void Sql(string file, string sql, params object[] values)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + file))
+            using (SqliteCommand command = new SqliteCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void PreviewDrawsOneCardPerCheckedPersonAtTheAdjustedPlace()
+        {
+            string folder = TestHome.Use();
+            Sql(Path.Combine(folder, "Common.mdb"), "UPDATE CommonTable SET BarcodeStyle = 3");
+            Color[] colors = { Color.Red, Color.Lime, Color.Blue };
+            for (int i = 0; i < 3; i++)
+            {
+                string picture = Path.Combine(folder, i + ".png");
+                using (Bitmap photo = new Bitmap(30, 40))
+                {
+                    using (Graphics g = Graphics.FromImage(photo)) g.Clear(colors[i]);
+                    photo.Save(picture);
+                }
+                Sql(Path.Combine(folder, "Individual.mdb"), "INSERT INTO IndividualTable (ID, Name, Barcode, Picture1) VALUES (@p0, @p1, @p2, @p3)",
+                    "" + i, "Person" + i, "CODE-" + i, picture);
+            }
+            new Control_Design();
+            LabelInfo label = Control_Design.DesignData;
+            label.PersonaData[1].Enable = label.PersonaData[6].Enable = label.PersonaData[17].Enable = true;
+
+            Control_Print print = new Control_Print();
+            Form form = new Form();
+            form.Controls.Add(print);
+            form.Show();
+            print.FillCommonTable();
+            print.LabelData = label;
+            DataGridView grid = (DataGridView)Field(print, "individualTableDataGridView");
+
+            Assert.Equal(3, grid.Rows.Count);
+            Assert.Equal("氏名", grid.Columns["Name"].HeaderText);
+            grid.Rows[0].Cells["Column_Print"].Value = true;
+            grid.Rows[2].Cells["Column_Print"].Value = true;
+            ((NumericUpDown)Field(print, "numericUpDown_X")).Value = 5;
+            ((NumericUpDown)Field(print, "numericUpDown_Y")).Value = 5;
+
+            PrintDocument document = (PrintDocument)Field(print, "printDocument1");
+            document.PrintController = new PreviewPrintController();
+            PrintEventArgs begin = new PrintEventArgs();
+            Call(document, "OnBeginPrint", begin);
+            Assert.False(begin.Cancel);
+
+            // 1 mm = 10 画素のページ。カードは 10 + 5 mm の所から
+            RectangleF photoMm = label.PersonaData[17].Position;
+            photoMm.Offset(15, 15);
+            int[] people = { 0, 2 };
+            bool more = true;
+            int page = 0;
+            for (; more; page++)
+            {
+                Bitmap bmp = new Bitmap(1300, 1000);
+                bmp.SetResolution(254, 254);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    PrintPageEventArgs args = new PrintPageEventArgs(g, new Rectangle(0, 0, 827, 1169), new Rectangle(0, 0, 827, 1169), new PageSettings());
+                    Call(document, "OnPrintPage", args);
+                    more = args.HasMorePages;
+                }
+                int who = people[page];
+                Assert.Equal("Person" + who, label.PersonaData[1].DrawText);
+                BarcodeReader reader = new BarcodeReader();
+                reader.Options.TryHarder = true;
+                Assert.Equal("CODE-" + who, reader.Decode(bmp).Text);
+                int cx = (int)((photoMm.Left + photoMm.Right) * 5), cy = (int)((photoMm.Top + photoMm.Bottom) * 5);
+                Assert.Equal(colors[who].ToArgb(), bmp.GetPixel(cx, cy).ToArgb());
+                // 調整がなければ写真があった所は白い
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel((int)(photoMm.Left * 10) - 10, cy).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(cx, (int)(photoMm.Top * 10) - 10).ToArgb());
+            }
+            Assert.Equal(2, page);
+            form.Close();
+        }
+
+        [Fact]
+        public void PrintingIsRefusedWithTheSampleVersionMessage()
+        {
+            TestHome.Use();
+            Control_Print print = new Control_Print();
+            PrintDocument document = (PrintDocument)Field(print, "printDocument1");
+            int pages = 0;
+            document.PrintPage += (s, e) => pages++;
+            string caption = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    caption = f.Text;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            document.PrintController = new StandardPrintController();
+            document.Print();
+            timer.Stop();
+            Assert.Equal("IDジェットサンプル版", caption);
+            Assert.Equal(0, pages);
+        }
+
+        [Fact]
+        public void AdjustmentIsSavedAndReadBackWhenTheScreenIsCreated()
+        {
+            // 初めての起動: アプリケーションフォルダがまだない
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "idjet-" + Guid.NewGuid().ToString("N")));
+            Control_Print first = new Control_Print();
+            Assert.Equal(0m, ((NumericUpDown)Field(first, "numericUpDown_X")).Value);
+
+            TestHome.Use();
+            Control_Print print = new Control_Print();
+            ((NumericUpDown)Field(print, "numericUpDown_X")).Value = 2.5m;
+            ((NumericUpDown)Field(print, "numericUpDown_Y")).Value = -1.5m;
+            print.SetPoint();
+
+            Control_Print again = new Control_Print();
+            Assert.Equal(2.5m, ((NumericUpDown)Field(again, "numericUpDown_X")).Value);
+            Assert.Equal(-1.5m, ((NumericUpDown)Field(again, "numericUpDown_Y")).Value);
+        }
+    }
+}
