@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 
 namespace IDJet
 {
@@ -42,14 +43,16 @@ namespace IDJet
             font.Dispose();
         }
 
+        // 行ごとに文字の輪郭をパスにして塗る（ミリ単位のページでも位置と大きさが正しい）
         private void DrawLines(Graphics g, Font font, Brush brush, float dx, float dy, float step)
         {
             string[] lines = DrawText.Replace("\r", "").Split('\n');
             StringFormat format = new StringFormat(StringFormat.GenericTypographic);
             format.FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip | StringFormatFlags.MeasureTrailingSpaces;
+            GraphicsPath path = new GraphicsPath();
             for (int i = 0; i < lines.Length; i++)
             {
-                float y = Position.Top + dy + i * step;
+                PointF p = new PointF(Position.Left + dx, Position.Top + dy + i * step);
                 string line = lines[i];
                 if (Alignment == TextAlignment.Justify && line.Length > 1)
                 {
@@ -58,24 +61,35 @@ namespace IDJet
                     float total = 0;
                     for (int j = 0; j < line.Length; j++)
                     {
-                        widths[j] = g.MeasureString(line[j].ToString(), font, PointF.Empty, format).Width;
+                        widths[j] = Measure(line[j].ToString(), font, format);
                         total += widths[j];
                     }
                     float gap = (Position.Width - total) / (line.Length - 1);
-                    float x = Position.Left + dx;
                     for (int j = 0; j < line.Length; j++)
                     {
-                        g.DrawString(line[j].ToString(), font, brush, x, y, format);
-                        x += widths[j] + gap;
+                        path.AddString(line[j].ToString(), font.FontFamily, (int)font.Style, font.Size, p, format);
+                        p.X += widths[j] + gap;
                     }
                 }
                 else
                 {
-                    RectangleF rect = new RectangleF(Position.Left + dx, y, Position.Width, step);
-                    format.Alignment = Alignment == TextAlignment.Right ? StringAlignment.Far
-                        : Alignment == TextAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
-                    g.DrawString(line, font, brush, rect, format);
+                    float space = Position.Width - Measure(line, font, format);
+                    p.X += Alignment == TextAlignment.Right ? space : Alignment == TextAlignment.Center ? space / 2 : 0;
+                    path.AddString(line, font.FontFamily, (int)font.Style, font.Size, p, format);
                 }
+            }
+            g.FillPath(brush, path);
+            path.Dispose();
+        }
+
+        // 文字列の幅（mm）。整数に丸められないように 100 倍の大きさで測る
+        private static float Measure(string text, Font font, StringFormat format)
+        {
+            using (Bitmap bmp = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(bmp))
+            using (Font large = new Font(font.FontFamily, font.Size * 100, font.Style, GraphicsUnit.Pixel))
+            {
+                return g.MeasureString(text, large, PointF.Empty, format).Width / 100;
             }
         }
     }
