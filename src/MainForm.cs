@@ -55,6 +55,7 @@ namespace IDJet
             }
             s.Close();
             s.Dispose();
+            Login();
             Text = "IDジェットサンプル版";
             Activate();
             pDesignForm.LoadDesignData();
@@ -682,6 +683,11 @@ namespace IDJet
                 }
             }
 
+            // ログインが取り消されたとき（画面を読み込む前）は、読み込んでいないデータで上書きしない
+            if (MainPanel.Controls.Count == 0)
+            {
+                return;
+            }
             pDesignForm.SaveDesignData();
             pPtrintForm.SetPoint();
         }

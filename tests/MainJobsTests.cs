@@ -1,0 +1,166 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using IDJet;
+using Xunit;
+
+namespace IDJet.Tests
+{
+    public class MainJobsTests
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        private static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Any).GetValue(form);
+        }
+
+        private static void Call(object form, string name)
+        {
+            form.GetType().GetMethod(name, Any).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static void Type(Form form, string box, string text)
+        {
+            Get<TextBox>(form, box).Text = text;
+        }
+
+        /// <summary>
+        /// 表示中に開いた typeName のフォームを閉じながら action を実行し、開いたかどうかを返す
+        /// </summary>
+        private static bool Closing(string typeName, Action action)
+        {
+            bool shown = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == typeName)
+                    {
+                        shown = true;
+                        f.DialogResult = DialogResult.Cancel;
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return shown;
+        }
+
+        [Fact]
+        public void FirstLoginSetsThePasswordAndLaterLoginsAskForIt()
+        {
+            string folder = TestHome.Use();
+            string setting = Path.Combine(folder, "Setting.ids");
+
+            // 初回: 一致しない確認は断られ、何も保存しない
+            MainForm main = new MainForm();
+            Form_Login first = new Form_Login(true) { pMain = main };
+            Type(first, "textBox_Password", "secret");
+            Type(first, "textBox_Confirm", "secreT");
+            Assert.True(Closing("MessageBoxForm", () => Call(first, "button_OK_Click")));
+            Assert.Equal(DialogResult.None, first.DialogResult);
+            Assert.False(File.Exists(setting));
+
+            Type(first, "textBox_Confirm", "secret");
+            Call(first, "button_OK_Click");
+            Assert.Equal(DialogResult.OK, first.DialogResult);
+            main.SettingData.Gridcheck = true;
+            main.SaveItems(main.SettingData, setting);
+
+            // 次の起動: 設定を読み込み、違うパスワードは断る
+            MainForm next = new MainForm();
+            Form_Login later = new Form_Login(false) { pMain = next };
+            Call(later, "Form_Login_Load");
+            Assert.True(next.SettingData.Gridcheck);
+            Type(later, "textBox_Password", "wrong");
+            Assert.True(Closing("MessageBoxForm", () => Call(later, "button_OK_Click")));
+            Assert.Equal(DialogResult.None, later.DialogResult);
+            Type(later, "textBox_Password", "secret");
+            Call(later, "button_OK_Click");
+            Assert.Equal(DialogResult.OK, later.DialogResult);
+        }
+
+        [Fact]
+        public void CancelledLoginClosesWithoutOverwritingTheSavedDesign()
+        {
+            string folder = TestHome.Use();
+            MainForm main = new MainForm();
+            main.SettingData.Passward = main.forCode("secret");
+            main.SaveItems(main.SettingData, Path.Combine(folder, "Setting.ids"));
+            string design = Path.Combine(folder, "DesignData.idd");
+            File.WriteAllText(design, "saved design");
+
+            Assert.True(Closing("Form_Login", () => main.Show()));
+            Assert.True(main.IsDisposed);
+            Assert.Equal("saved design", File.ReadAllText(design));
+        }
+
+        [Fact]
+        public void SettingsAreSavedAndReadBack()
+        {
+            string folder = TestHome.Use();
+            MainForm main = new MainForm();
+            main.SettingData.Passward = main.forCode("old");
+            Form_Setting form = new Form_Setting { pMain = main };
+            Call(form, "Form_Setting_Load");
+
+            // 現在のパスワードが違えば、何も変えない
+            Type(form, "textBox_Now", "bad");
+            Type(form, "textBox_New", "new");
+            Type(form, "textBox_Confirm", "new");
+            Assert.True(Closing("MessageBoxForm", () => Call(form, "button_OK_Click")));
+            Assert.Equal(DialogResult.None, form.DialogResult);
+            Assert.Equal("old", main.forPassword(main.SettingData.Passward));
+
+            Type(form, "textBox_Now", "old");
+            Get<CheckBox>(form, "checkBox_Grid").Checked = true;
+            Get<NumericUpDown>(form, "numericUpDown_GridWidth").Value = 5;
+            Get<Panel>(form, "panel_GridColor").BackColor = Color.Red;
+            Call(form, "button_OK_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            SettingData saved = (SettingData)main.LoadItems(Path.Combine(folder, "Setting.ids"));
+            Assert.Equal("new", main.forPassword(saved.Passward));
+            Assert.True(saved.Gridcheck);
+            Assert.Equal(5, saved.GridWidth);
+            Assert.Equal(Color.Red.ToArgb(), saved.GridColor.ToArgb());
+        }
+
+        [Fact]
+        public void BackupIsRestoredAndOtherFilesAreNot()
+        {
+            string folder = TestHome.Use();
+            string origin = folder + "\\";
+            File.WriteAllText(Path.Combine(folder, "IDJet.txt"), "");
+            File.WriteAllText(Path.Combine(folder, "DesignData.idd"), "design");
+            Directory.CreateDirectory(Path.Combine(folder, "old"));
+            File.WriteAllText(Path.Combine(folder, "old", "left.txt"), "");
+            byte[] common = File.ReadAllBytes(Path.Combine(folder, "Common.mdb"));
+            // 同名の古いファイルは置き換え、バックアップ自身は含めない
+            string zip = Path.Combine(folder, "backup.zip");
+            File.WriteAllText(zip, "old");
+
+            Assert.True(BackUp.Unzip(origin, zip));
+            File.WriteAllText(Path.Combine(folder, "Common.mdb"), "changed");
+
+            BackUp.Zip(zip, origin + "Resouce");
+            string restored = Path.Combine(folder, "Resouce");
+            Assert.Equal(common, File.ReadAllBytes(Path.Combine(restored, "Common.mdb")));
+            Assert.Equal("design", File.ReadAllText(Path.Combine(restored, "DesignData.idd")));
+            Assert.True(File.Exists(Path.Combine(restored, "IDJet.txt")));
+            Assert.Equal(4, Directory.GetFiles(restored).Length);
+
+            // zip でないファイルからは何も展開しない
+            string other = Path.Combine(folder, "other");
+            BackUp.Zip(Path.Combine(folder, "DesignData.idd"), other);
+            Assert.False(File.Exists(Path.Combine(other, "IDJet.txt")));
+        }
+    }
+}
