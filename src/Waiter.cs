@@ -17,7 +17,9 @@ namespace IDJet
             while (!_stop)
             {
                 f.Refresh();
+                System.Windows.Forms.Application.DoEvents();
             }
+            f.Close();
         }
 
         public void Stop()
