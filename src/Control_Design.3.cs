@@ -185,7 +185,7 @@ namespace IDJet
                 PrevObjectList();
                 pictureBox1.Invalidate();
 
-                SelectObj = DesignData.OptionData[ObjectListView.Items.Count -1 - itemDrag.Index];
+                SelectObj = dragData;
                 return;
             }
         }
@@ -425,7 +425,8 @@ namespace IDJet
         private void printDocument1_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Anything other than print preview is cancelled before any page is printed.
-            if (e.PrintAction != System.Drawing.Printing.PrintAction.PrintToPreview)
+            // Mono leaves PrintAction unset, so a preview is also known by its preview print controller.
+            if (e.PrintAction != System.Drawing.Printing.PrintAction.PrintToPreview && !printDocument1.PrintController.IsPreview)
             {
                 MessageBox.Show("サンプル版では印刷することはできません。", "IDジェットサンプル版", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 e.Cancel = true;

@@ -71,35 +71,36 @@ namespace IDJet
                 text.Position = new RectangleF(2, 2 + i * 3.6f, 40, text.FontSize * 25.4f / 72);
                 DesignData.CommonData.Add(text);
             }
+            // 個人項目: 文字は右の列に上から、下の段にバーコード（左）、画像（中）、QR コード（右）
+            float W = DesignData.LabelSize.Width, H = DesignData.LabelSize.Height;
+            int line = 0, image = 0;
             for (int i = 0; i < PersonalNameTable.Length; i++)
             {
                 BaseObj obj;
                 float size = PersonalSizeTable[i];
-                SizeF s;
                 switch (PersonalTypeTable[i])
                 {
                     case ObjectType.BarCode:
                         obj = new BarcodeObj();
-                        s = new SizeF(size * 3, size);
+                        obj.Position = new RectangleF(2, H - 1 - size, size * 3, size);
                         break;
                     case ObjectType.QrCode:
                         obj = new QRcodeObj();
-                        s = new SizeF(size, size);
+                        obj.Position = new RectangleF(W - 1 - size, H - 1 - size, size, size);
                         break;
                     case ObjectType.Image:
                         obj = new ImageObj();
-                        s = new SizeF(size * 3 / 4, size);
+                        obj.Position = new RectangleF(33 + image++ * (size * 3 / 4 + 1), H - 1 - size, size * 3 / 4, size);
                         break;
                     default:
                         TextObj text = new TextObj();
                         text.FontSize = size;
                         obj = text;
-                        s = new SizeF(38, size * 25.4f / 72);
+                        float h = size * 25.4f / 72;
+                        obj.Position = new RectangleF(45, Math.Min(2 + line++ * 3.6f, H - 1 - h), 38, h);
                         break;
                 }
                 obj.DataName = PersonalNameTable[i];
-                float y = Math.Min(1 + i * 2.7f, DesignData.LabelSize.Height - 1 - s.Height);
-                obj.Position = new RectangleF(45, y, s.Width, s.Height);
                 DesignData.PersonaData.Add(obj);
             }
         }
@@ -133,6 +134,7 @@ namespace IDJet
         public void UpdateData()
         {
             CommonDataSet commonDataSet = new CommonDataSet();
+            FillItemNameTableIndividualTable();
             try
             {
                 IDJet.CommonDataSetTableAdapters.CommonTableTableAdapter adapterCommon = new IDJet.CommonDataSetTableAdapters.CommonTableTableAdapter();
@@ -147,19 +149,6 @@ namespace IDJet
             }
             catch
             {
-            }
-            FillItemNameTableIndividualTable();
-            foreach (DataRow item in individualDataSet.ItemTable.Rows)
-            {
-                int no = Convert.ToInt32(item["ItemNo"]) - 1;
-                if (no < individualTableDataGridView.Columns.Count)
-                {
-                    individualTableDataGridView.Columns[no].HeaderText = item["ItemName"].ToString();
-                }
-            }
-            if (individualTableDataGridView.Columns.Contains("No"))
-            {
-                individualTableDataGridView.Columns["No"].Visible = false;
             }
 
             MaxRow = individualDataSet.IndividualTable.Rows.Count;
@@ -206,6 +195,31 @@ namespace IDJet
                     barcode.CodeType = (BarCodeType)Convert.ToInt32(common["BarcodeStyle"]);
                     barcode.CheckDigit = Convert.ToBoolean(common["CheckDejit"]);
                 }
+            }
+        }
+
+        // 個人一覧の列見出しを項目名にする（列は一覧が表示されてから作られる）
+        private void individualTableDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            SetItemCaptions(individualTableDataGridView, individualDataSet.ItemTable);
+        }
+
+        /// <summary>
+        /// 一覧の列見出しを ItemTable の項目名にし、キーの No 列を隠す（個人一覧でも使える）
+        /// </summary>
+        public static void SetItemCaptions(DataGridView grid, DataTable itemTable)
+        {
+            foreach (DataRow item in itemTable.Rows)
+            {
+                int no = Convert.ToInt32(item["ItemNo"]) - 1;
+                if (no < grid.Columns.Count)
+                {
+                    grid.Columns[no].HeaderText = item["ItemName"].ToString();
+                }
+            }
+            if (grid.Columns.Contains("No"))
+            {
+                grid.Columns["No"].Visible = false;
             }
         }
 

@@ -169,6 +169,7 @@ namespace IDJet
             this.individualTableDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.individualTableDataGridView.DataSource = this.individualTableBindingSource;
             this.individualTableDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.individualTableDataGridView_CellClick);
+            this.individualTableDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.individualTableDataGridView_DataBindingComplete);
             // 
             // button_Text
             // 
