@@ -201,20 +201,20 @@ namespace IDJet
         // 個人一覧の列見出しを項目名にする（列は一覧が表示されてから作られる）
         private void individualTableDataGridView_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            SetItemCaptions(individualTableDataGridView, individualDataSet.ItemTable);
+            SetItemCaptions(individualTableDataGridView, individualDataSet.IndividualTable, individualDataSet.ItemTable);
         }
 
         /// <summary>
-        /// 一覧の列見出しを ItemTable の項目名にし、キーの No 列を隠す（個人一覧でも使える）
+        /// 一覧の列見出しを ItemTable の項目名にし、キーの No 列を隠す（個人一覧と印刷画面でも使う）
         /// </summary>
-        public static void SetItemCaptions(DataGridView grid, DataTable itemTable)
+        public static void SetItemCaptions(DataGridView grid, DataTable table, DataTable itemTable)
         {
             foreach (DataRow item in itemTable.Rows)
             {
                 int no = Convert.ToInt32(item["ItemNo"]) - 1;
-                if (no < grid.Columns.Count)
+                if (no < table.Columns.Count && grid.Columns.Contains(table.Columns[no].ColumnName))
                 {
-                    grid.Columns[no].HeaderText = item["ItemName"].ToString();
+                    grid.Columns[table.Columns[no].ColumnName].HeaderText = item["ItemName"].ToString();
                 }
             }
             if (grid.Columns.Contains("No"))

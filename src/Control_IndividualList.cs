@@ -63,18 +63,7 @@ namespace IDJet
             {
 
             }
-            foreach (DataRow item in individualDataSet.ItemTable.Rows)
-            {
-                int no = Convert.ToInt32(item["ItemNo"]) - 1;
-                if (no < individualTableDataGridView.Columns.Count)
-                {
-                    individualTableDataGridView.Columns[no].HeaderText = item["ItemName"].ToString();
-                }
-            }
-            if (individualTableDataGridView.Columns.Contains("No"))
-            {
-                individualTableDataGridView.Columns["No"].Visible = false;
-            }
+            Control_Design.SetItemCaptions(individualTableDataGridView, individualDataSet.IndividualTable, individualDataSet.ItemTable);
         }
 
         /// <summary>

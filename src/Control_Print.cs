@@ -83,22 +83,11 @@ namespace IDJet
             // 読み込んだ表の列で一覧の列を作り直す（Mono は表の列が増えても列を作らない）
             individualTableDataGridView.DataSource = null;
             individualTableDataGridView.DataSource = individualTableBindingSource;
-            foreach (DataRow item in individualDataSet.ItemTable.Rows)
-            {
-                string name = individualDataSet.IndividualTable.Columns[Convert.ToInt32(item["ItemNo"]) - 1].ColumnName;
-                if (individualTableDataGridView.Columns.Contains(name))
-                {
-                    individualTableDataGridView.Columns[name].HeaderText = item["ItemName"].ToString();
-                }
-            }
+            Control_Design.SetItemCaptions(individualTableDataGridView, individualDataSet.IndividualTable, individualDataSet.ItemTable);
             // 印刷のチェックだけを変えられる
             foreach (DataGridViewColumn column in individualTableDataGridView.Columns)
             {
                 column.ReadOnly = column != Column_Print;
-            }
-            if (individualTableDataGridView.Columns.Contains("No"))
-            {
-                individualTableDataGridView.Columns["No"].Visible = false;
             }
         }
 
