@@ -3,39 +3,15 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using IDJet;
-using Mono.Data.Sqlite;
 using Xunit;
+using static IDJet.Tests.TestHome;
 
 namespace IDJet.Tests
 {
     public class DesignTests
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Field<T>(object obj, string name)
-        {
-            return (T)obj.GetType().GetField(name, Any).GetValue(obj);
-        }
-
-        private static void Call(object obj, string name, params object[] args)
-        {
-            obj.GetType().GetMethod(name, Any).Invoke(obj, args);
-        }
-
-        private static void Sql(string file, string sql, params object[] values)
-        {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + file))
-            using (SqliteCommand command = new SqliteCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
-                command.ExecuteNonQuery();
-            }
-        }
-
         // 画面に描いて LabelRect を決め、カードの mm を画面の点にする関数を返す
         private static Func<float, float, Point> Paint(object view, string box)
         {
@@ -186,17 +162,11 @@ namespace IDJet.Tests
             {
                 design.settingdata.Gridcheck = result == DialogResult.OK;
                 design.settingdata.GridWidth = 4;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                Closing("ExpandView", () => Call(design, "button_Expand_Click", null, EventArgs.Empty), view =>
                 {
-                    ExpandView view = Application.OpenForms.OfType<ExpandView>().FirstOrDefault();
-                    if (view == null) return;
-                    timer.Stop();
                     Drag(view, Paint(view, "pictureBox1")(10, 3), Paint(view, "pictureBox1")(20.7f, 13.5f));
                     view.DialogResult = result;
-                };
-                timer.Start();
-                Call(design, "button_Expand_Click", null, EventArgs.Empty);
+                });
             }
             // キャンセルした移動は捨てられ、OK の移動（グリッドあり）だけが残る
             Assert.Equal(new PointF(12, 12), Control_Design.DesignData.CommonData[0].Position.Location);

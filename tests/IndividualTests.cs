@@ -2,27 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using IDJet;
 using IDJet.IndividualDataSetTableAdapters;
 using Xunit;
+using static IDJet.Tests.TestHome;
 
 namespace IDJet.Tests
 {
     public class IndividualTests
     {
-        private static object Call(object target, string name, params object[] args)
-        {
-            MethodInfo method = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return method.Invoke(target, args);
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         // アプリケーションフォルダの Individual.mdb の個人情報
         private static DataTable Persons(string file)
         {

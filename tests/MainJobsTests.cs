@@ -1,56 +1,18 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using IDJet;
 using Xunit;
+using static IDJet.Tests.TestHome;
 
 namespace IDJet.Tests
 {
     public class MainJobsTests
     {
-        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Any).GetValue(form);
-        }
-
-        private static void Call(object form, string name)
-        {
-            form.GetType().GetMethod(name, Any).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         private static void Type(Form form, string box, string text)
         {
-            Get<TextBox>(form, box).Text = text;
-        }
-
-        /// <summary>
-        /// 表示中に開いた typeName のフォームを閉じながら action を実行し、開いたかどうかを返す
-        /// </summary>
-        private static bool Closing(string typeName, Action action)
-        {
-            bool shown = false;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f.GetType().Name == typeName)
-                    {
-                        shown = true;
-                        f.DialogResult = DialogResult.Cancel;
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
-            return shown;
+            Field<TextBox>(form, box).Text = text;
         }
 
         [Fact]
@@ -64,12 +26,12 @@ namespace IDJet.Tests
             Form_Login first = new Form_Login(true) { pMain = main };
             Type(first, "textBox_Password", "secret");
             Type(first, "textBox_Confirm", "secreT");
-            Assert.True(Closing("MessageBoxForm", () => Call(first, "button_OK_Click")));
+            Assert.NotNull(Closing("MessageBoxForm", () => Call(first, "button_OK_Click", null, EventArgs.Empty)));
             Assert.Equal(DialogResult.None, first.DialogResult);
             Assert.False(File.Exists(setting));
 
             Type(first, "textBox_Confirm", "secret");
-            Call(first, "button_OK_Click");
+            Call(first, "button_OK_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, first.DialogResult);
             main.SettingData.Gridcheck = true;
             main.SaveItems(main.SettingData, setting);
@@ -77,13 +39,13 @@ namespace IDJet.Tests
             // 次の起動: 設定を読み込み、違うパスワードは断る
             MainForm next = new MainForm();
             Form_Login later = new Form_Login(false) { pMain = next };
-            Call(later, "Form_Login_Load");
+            Call(later, "Form_Login_Load", null, EventArgs.Empty);
             Assert.True(next.SettingData.Gridcheck);
             Type(later, "textBox_Password", "wrong");
-            Assert.True(Closing("MessageBoxForm", () => Call(later, "button_OK_Click")));
+            Assert.NotNull(Closing("MessageBoxForm", () => Call(later, "button_OK_Click", null, EventArgs.Empty)));
             Assert.Equal(DialogResult.None, later.DialogResult);
             Type(later, "textBox_Password", "secret");
-            Call(later, "button_OK_Click");
+            Call(later, "button_OK_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, later.DialogResult);
         }
 
@@ -97,7 +59,7 @@ namespace IDJet.Tests
             string design = Path.Combine(folder, "DesignData.idd");
             File.WriteAllText(design, "saved design");
 
-            Assert.True(Closing("Form_Login", () => main.Show()));
+            Assert.NotNull(Closing("Form_Login", () => main.Show()));
             Assert.True(main.IsDisposed);
             Assert.Equal("saved design", File.ReadAllText(design));
         }
@@ -109,21 +71,21 @@ namespace IDJet.Tests
             MainForm main = new MainForm();
             main.SettingData.Passward = main.forCode("old");
             Form_Setting form = new Form_Setting { pMain = main };
-            Call(form, "Form_Setting_Load");
+            Call(form, "Form_Setting_Load", null, EventArgs.Empty);
 
             // 現在のパスワードが違えば、何も変えない
             Type(form, "textBox_Now", "bad");
             Type(form, "textBox_New", "new");
             Type(form, "textBox_Confirm", "new");
-            Assert.True(Closing("MessageBoxForm", () => Call(form, "button_OK_Click")));
+            Assert.NotNull(Closing("MessageBoxForm", () => Call(form, "button_OK_Click", null, EventArgs.Empty)));
             Assert.Equal(DialogResult.None, form.DialogResult);
             Assert.Equal("old", main.forPassword(main.SettingData.Passward));
 
             Type(form, "textBox_Now", "old");
-            Get<CheckBox>(form, "checkBox_Grid").Checked = true;
-            Get<NumericUpDown>(form, "numericUpDown_GridWidth").Value = 5;
-            Get<Panel>(form, "panel_GridColor").BackColor = Color.Red;
-            Call(form, "button_OK_Click");
+            Field<CheckBox>(form, "checkBox_Grid").Checked = true;
+            Field<NumericUpDown>(form, "numericUpDown_GridWidth").Value = 5;
+            Field<Panel>(form, "panel_GridColor").BackColor = Color.Red;
+            Call(form, "button_OK_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, form.DialogResult);
 
             SettingData saved = (SettingData)main.LoadItems(Path.Combine(folder, "Setting.ids"));

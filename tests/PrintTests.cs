@@ -2,38 +2,16 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using IDJet;
-using Mono.Data.Sqlite;
 using Xunit;
+using static IDJet.Tests.TestHome;
 using ZXing;
 
 namespace IDJet.Tests
 {
     public class PrintTests
     {
-        private static object Field(object obj, string name)
-        {
-            return obj.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obj);
-        }
-
-        private static void Call(object obj, string name, object arg)
-        {
-            typeof(PrintDocument).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(obj, new object[] { arg });
-        }
-
-        private static void Sql(string file, string sql, params object[] values)
-        {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + file))
-            using (SqliteCommand command = new SqliteCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
-                command.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void PreviewDrawsOneCardPerCheckedPersonAtTheAdjustedPlace()
         {
@@ -61,16 +39,16 @@ namespace IDJet.Tests
             form.Show();
             print.FillCommonTable();
             print.LabelData = label;
-            DataGridView grid = (DataGridView)Field(print, "individualTableDataGridView");
+            DataGridView grid = Field<DataGridView>(print, "individualTableDataGridView");
 
             Assert.Equal(3, grid.Rows.Count);
             Assert.Equal("氏名", grid.Columns["Name"].HeaderText);
             grid.Rows[0].Cells["Column_Print"].Value = true;
             grid.Rows[2].Cells["Column_Print"].Value = true;
-            ((NumericUpDown)Field(print, "numericUpDown_X")).Value = 5;
-            ((NumericUpDown)Field(print, "numericUpDown_Y")).Value = 5;
+            Field<NumericUpDown>(print, "numericUpDown_X").Value = 5;
+            Field<NumericUpDown>(print, "numericUpDown_Y").Value = 5;
 
-            PrintDocument document = (PrintDocument)Field(print, "printDocument1");
+            PrintDocument document = Field<PrintDocument>(print, "printDocument1");
             document.PrintController = new PreviewPrintController();
             PrintEventArgs begin = new PrintEventArgs();
             Call(document, "OnBeginPrint", begin);
@@ -113,24 +91,11 @@ namespace IDJet.Tests
         {
             TestHome.Use();
             Control_Print print = new Control_Print();
-            PrintDocument document = (PrintDocument)Field(print, "printDocument1");
+            PrintDocument document = Field<PrintDocument>(print, "printDocument1");
             int pages = 0;
             document.PrintPage += (s, e) => pages++;
-            string caption = null;
-            Timer timer = new Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                {
-                    caption = f.Text;
-                    f.Close();
-                }
-            };
-            timer.Start();
             document.PrintController = new StandardPrintController();
-            document.Print();
-            timer.Stop();
-            Assert.Equal("IDジェットサンプル版", caption);
+            Assert.Equal("IDジェットサンプル版", Closing("MessageBoxForm", () => document.Print()));
             Assert.Equal(0, pages);
         }
 
@@ -140,17 +105,17 @@ namespace IDJet.Tests
             // 初めての起動: アプリケーションフォルダがまだない
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "idjet-" + Guid.NewGuid().ToString("N")));
             Control_Print first = new Control_Print();
-            Assert.Equal(0m, ((NumericUpDown)Field(first, "numericUpDown_X")).Value);
+            Assert.Equal(0m, Field<NumericUpDown>(first, "numericUpDown_X").Value);
 
             TestHome.Use();
             Control_Print print = new Control_Print();
-            ((NumericUpDown)Field(print, "numericUpDown_X")).Value = 2.5m;
-            ((NumericUpDown)Field(print, "numericUpDown_Y")).Value = -1.5m;
+            Field<NumericUpDown>(print, "numericUpDown_X").Value = 2.5m;
+            Field<NumericUpDown>(print, "numericUpDown_Y").Value = -1.5m;
             print.SetPoint();
 
             Control_Print again = new Control_Print();
-            Assert.Equal(2.5m, ((NumericUpDown)Field(again, "numericUpDown_X")).Value);
-            Assert.Equal(-1.5m, ((NumericUpDown)Field(again, "numericUpDown_Y")).Value);
+            Assert.Equal(2.5m, Field<NumericUpDown>(again, "numericUpDown_X").Value);
+            Assert.Equal(-1.5m, Field<NumericUpDown>(again, "numericUpDown_Y").Value);
         }
     }
 }
