@@ -77,6 +77,7 @@ namespace IDJet
 			dialog.Document = printDocument1;
 
 			// The preview opens at 1024 × 768 in the top-left corner of the screen.
+			Utils.ConnectPrintButton(dialog);
 			dialog.SetBounds(0, 0, 1024, 768);
 			dialog.ShowDialog();
 		}

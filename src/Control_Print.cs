@@ -109,6 +109,7 @@ namespace IDJet
             printDocument1.PrintController = new StandardPrintController();
             PrintPreviewDialog dialog = new PrintPreviewDialog();
             dialog.Document = printDocument1;
+            Utils.ConnectPrintButton(dialog);
             dialog.SetBounds(0, 0, 1024, 768);
             dialog.ShowDialog();
         }

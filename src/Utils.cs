@@ -200,6 +200,31 @@ namespace IDJet
         }
 
         /// <summary>
+        /// プレビューの印刷ボタンで文書の Print() を呼ぶ（Mono のプレビューの印刷ボタンは何もしないため）
+        /// </summary>
+        /// <param name="dialog"></param>
+        public static void ConnectPrintButton(PrintPreviewDialog dialog)
+        {
+            foreach (Control control in dialog.Controls)
+            {
+                ToolBar bar = control as ToolBar;
+                if (bar != null)
+                {
+                    bar.ButtonClick += delegate(object sender, ToolBarButtonClickEventArgs e)
+                    {
+                        if (e.Button == bar.Buttons[0])
+                        {
+                            System.Drawing.Printing.PrintController controller = dialog.Document.PrintController;
+                            dialog.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
+                            dialog.Document.Print();
+                            dialog.Document.PrintController = controller;
+                        }
+                    };
+                }
+            }
+        }
+
+        /// <summary>
         /// カーソルのスタイル判定
         /// </summary>
         /// <param name="Handle"></param>
