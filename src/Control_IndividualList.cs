@@ -223,7 +223,9 @@ namespace IDJet
         {
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = Properties.Resources.Mdb_Filter;
-            if (dlg.ShowDialog() == DialogResult.OK && !ReadData(dlg.FileName))
+            if (dlg.ShowDialog() == DialogResult.OK
+                && DialogResult.Yes == MessageBox.Show("現在の個人データは置き換えられます。\nよろしいでしょうか。", "個人データ読込", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk)
+                && !ReadData(dlg.FileName))
             {
                 MessageBox.Show("個人データのファイルではありません。", "エラー");
             }
