@@ -95,17 +95,7 @@ namespace AxQRMAKERADLib
             if (CodeType == enumCodeType.Code39 && ChkDigit == enumOnOff.ON)
             {
                 // モジュラス 43
-                int sum = 0;
-                foreach (char c in data)
-                {
-                    int v = Code39Chars.IndexOf(c);
-                    if (v < 0)
-                    {
-                        throw new ArgumentException("Code39 にない文字です: " + c);
-                    }
-                    sum += v;
-                }
-                data += Code39Chars[sum % 43];
+                data += Code39Chars[Sum(data, Code39Chars) % 43];
             }
             else if (CodeType == enumCodeType.NW7)
             {
@@ -118,20 +108,28 @@ namespace AxQRMAKERADLib
                 if (ChkDigit == enumOnOff.ON)
                 {
                     // モジュラス 16（スタート/ストップ文字を含む）
-                    int sum = 0;
-                    foreach (char c in data)
-                    {
-                        int v = NW7Chars.IndexOf(c);
-                        if (v < 0)
-                        {
-                            throw new ArgumentException("NW7 にない文字です: " + c);
-                        }
-                        sum += v;
-                    }
-                    data = data.Insert(data.Length - 1, NW7Chars[(16 - sum % 16) % 16].ToString());
+                    data = data.Insert(data.Length - 1, NW7Chars[(16 - Sum(data, NW7Chars) % 16) % 16].ToString());
                 }
             }
             return data;
+        }
+
+        /// <summary>
+        /// 各文字の値（chars の中の位置）の和。chars にない文字は符号化できない
+        /// </summary>
+        private static int Sum(string data, string chars)
+        {
+            int sum = 0;
+            foreach (char c in data)
+            {
+                int v = chars.IndexOf(c);
+                if (v < 0)
+                {
+                    throw new ArgumentException("符号化できない文字です: " + c);
+                }
+                sum += v;
+            }
+            return sum;
         }
     }
 }
