@@ -74,6 +74,8 @@ namespace IDJet
 			PrintPreviewDialog dialog = new PrintPreviewDialog();
 			PaperSize papersize = new PaperSize();
 
+			// Mono は前のプレビューの PrintController が残っていると新しいプレビューが空になるので戻す
+			printDocument1.PrintController = new StandardPrintController();
 			dialog.Document = printDocument1;
 
 			// The preview opens at 1024 × 768 in the top-left corner of the screen.
