@@ -203,7 +203,7 @@ namespace IDJet
         {
             Waiter waiter = new Waiter();
             new Thread(waiter.DoWait).Start();
-            for (int i = 0; i < csvForm.CSVLen(); i++)
+            for (int i = 0; csvForm.MapDB != null && i < csvForm.CSVLen(); i++)
             {
                 IndividualData data = new IndividualData();
                 for (int j = 0; j < 20; j++)

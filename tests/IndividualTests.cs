@@ -93,6 +93,10 @@ namespace IDJet.Tests
             Call(list, "InportCSV", Assign(csv, false));
             // 2 回目は前回の割り当てで同じ列が入る
             Call(list, "InportCSV", Assign(csv, true));
+            // 前の取り込みのあとでも、空の CSV は何も取り込まない
+            Form_CSVConnect empty = new Form_CSVConnect();
+            empty.CSVDataSet(new List<string[]>());
+            Call(list, "InportCSV", empty);
 
             DataTable persons = Persons(Path.Combine(folder, "Individual.mdb"));
             Assert.Equal(6, persons.Rows.Count);
