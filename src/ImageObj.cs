@@ -14,11 +14,7 @@ namespace IDJet
 		
 		public ImageObj(string FileName)
 		{
-			try{
-				Image = new Bitmap(FileName);
-			}catch{
-				Image = null;
-			}
+			Image = new Bitmap(FileName);
 		}
 		
 		public void Load(string FileName)
