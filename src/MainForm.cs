@@ -48,8 +48,9 @@ namespace IDJet
             {
                 try
                 {
-                    File.Copy(Application.StartupPath + "\\Common.mdb", appdataStr + "\\IDJet\\Common.mdb", true);
-                    File.Copy(Application.StartupPath + "\\Individual.mdb", appdataStr + "\\IDJet\\Individual.mdb", true);
+                    // 無い方だけを写す（ある方のデータは上書きしない）
+                    if (!File.Exists(appdataStr + "\\IDJet\\Common.mdb")) File.Copy(Application.StartupPath + "\\Common.mdb", appdataStr + "\\IDJet\\Common.mdb", true);
+                    if (!File.Exists(appdataStr + "\\IDJet\\Individual.mdb")) File.Copy(Application.StartupPath + "\\Individual.mdb", appdataStr + "\\IDJet\\Individual.mdb", true);
                 }
                 catch { }
             }

@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using IDJet;
 using Xunit;
@@ -53,6 +55,18 @@ namespace IDJet.Tests
         public void CancelledLoginClosesWithoutOverwritingTheSavedDesign()
         {
             string folder = TestHome.Use();
+            // 無いのが個人情報だけなら、起動はそれだけをテンプレートから写し、共通情報は上書きしない
+            File.Delete(Path.Combine(folder, "Individual.mdb"));
+            Sql(Path.Combine(folder, "Common.mdb"), "UPDATE CommonTable SET Title = @p0", "Member Card");
+            byte[] common = File.ReadAllBytes(Path.Combine(folder, "Common.mdb"));
+            using (Process app = Process.Start(new ProcessStartInfo("mono", "IDJet.exe") { UseShellExecute = false }))
+            {
+                for (int i = 0; i < 300 && !File.Exists(Path.Combine(folder, "Individual.mdb")); i++) Thread.Sleep(100);
+                app.Kill();
+            }
+            Assert.True(File.Exists(Path.Combine(folder, "Individual.mdb")));
+            Assert.Equal(common, File.ReadAllBytes(Path.Combine(folder, "Common.mdb")));
+
             MainForm main = new MainForm();
             main.SettingData.Passward = main.forCode("secret");
             main.SaveItems(main.SettingData, Path.Combine(folder, "Setting.ids"));
