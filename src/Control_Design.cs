@@ -779,6 +779,7 @@ namespace IDJet
 
 				if (!LoadDesignData(FileName))
 				{
+					MessageBox.Show("デザインの読み込みに失敗しました", "デザインを読み込み");
 					InitialData();
 				}
 
@@ -800,6 +801,8 @@ namespace IDJet
 				{
 					file = new FileStream(FileName, FileMode.Open, FileAccess.Read);
 					BinaryFormatter		Formatter = new BinaryFormatter();
+					// 他から受け取ったファイルも読むので、デザインに使う型だけを許す
+					Formatter.Binder = new MainForm.ItemsBinder();
         			DesignData = (LabelInfo)Formatter.Deserialize(file);
 				}
 				catch
@@ -835,7 +838,10 @@ namespace IDJet
 				// ファイル名
 				string		FileName = FileDialog.FileName;
 
-				SaveDesignData(FileName);
+				if (!SaveDesignData(FileName))
+				{
+					MessageBox.Show("デザインの保存に失敗しました", "デザインを保存");
+				}
 			}
 		}
 		private bool SaveDesignData(string FileName)

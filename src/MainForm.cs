@@ -448,7 +448,7 @@ namespace IDJet
         /// <summary>
         /// 読込を許可する型の制限
         /// </summary>
-        private sealed class ItemsBinder : SerializationBinder
+        internal sealed class ItemsBinder : SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {

@@ -119,6 +119,16 @@ namespace IDJet.Tests
             design.SaveDesignData();
             Assert.True(File.Exists(Path.Combine(folder, "DesignData.idd")));
 
+            // 書き込めない所を選んで保存すると、失敗を知らせる
+            Func<Control, ComboBox> nameBox = null;
+            nameBox = c => c.Controls.OfType<ComboBox>().FirstOrDefault(b => b.DropDownStyle == ComboBoxStyle.DropDown)
+                ?? c.Controls.Cast<Control>().Select(nameBox).FirstOrDefault(b => b != null);
+            Assert.Equal("デザインを保存", Closing("MessageBoxForm", () => Closing("DialogForm", () => design.button_Save_Click(null, EventArgs.Empty), dialog =>
+            {
+                nameBox(dialog).Text = "/proc/design.IDD";
+                ((Button)dialog.AcceptButton).PerformClick();
+            })));
+
             design.InitialData();
             design.LoadDesignData();
             Assert.Equal(30, Control_Design.DesignData.CommonData[3].Position.X);
