@@ -133,6 +133,8 @@ namespace IDJet
         public void CSVUpdate()
         {
             listBoxCSV.Items.Clear();
+            // レコードの無い取り込みでは表示するものが無い
+            if (MapCSV.Count == 0) { return; }
 
             int i = 0;
 
@@ -533,8 +535,10 @@ namespace IDJet
             //割当情報をアプリケーション保管ディレクトリから読み込む
             int[] loaded = LoadItems(appdataStr + @"\IDJet\NumList.obj") as int[];
             // LoadItems returns null on any read or format failure, and in that case the current
-            // mapping stays as it is.
-            if (loaded == null) { return; }
+            // mapping stays as it is, as it does for an import with no records (MapDB is null).
+            // Otherwise the current mapping is cleared first, so only the loaded one remains.
+            if (loaded == null || MapDB == null) { return; }
+            btnAllDettach_Click(sender, e);
             // The loaded array replaces SelectNumList outright, so its length decides how many DB
             // fields are restored.
             SelectNumList = loaded;

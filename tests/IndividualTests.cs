@@ -62,6 +62,10 @@ namespace IDJet.Tests
             Call(dialog, "CSVConnectForm_Load", null, EventArgs.Empty);
             if (last)
             {
+                // 手で割り当てた列（名前(かな)）は前回の割当で消える
+                Field<ListBox>(dialog, "listBoxCSV").SelectedIndex = 0;
+                Field<ListBox>(dialog, "listBoxDB").SelectedIndex = 3;
+                Call(dialog, "btnSetcsv_Click", null, EventArgs.Empty);
                 Call(dialog, "btn_RoadCsvList_Click", null, EventArgs.Empty);
             }
             else
@@ -96,6 +100,8 @@ namespace IDJet.Tests
             // 前の取り込みのあとでも、空の CSV は何も取り込まない
             Form_CSVConnect empty = new Form_CSVConnect();
             empty.CSVDataSet(new List<string[]>());
+            foreach (string button in new[] { "btnNext_Click", "btnBefore_Click", "btnAllDettach_Click", "btn_RoadCsvList_Click" })
+                Call(empty, button, null, EventArgs.Empty);
             Call(list, "InportCSV", empty);
 
             DataTable persons = Persons(Path.Combine(folder, "Individual.mdb"));
@@ -104,6 +110,7 @@ namespace IDJet.Tests
             {
                 Assert.Equal("A1", persons.Rows[i]["ID"]);
                 Assert.Equal("Yamada", persons.Rows[i]["Name"]);
+                Assert.Equal(DBNull.Value, persons.Rows[i]["NameKana"]);
                 Assert.Equal(DBNull.Value, persons.Rows[i + 1]["ID"]);
                 Assert.Equal("Sato", persons.Rows[i + 1]["Name"]);
                 Assert.Equal(false, persons.Rows[i + 1]["IDforBarcode"]);
