@@ -1261,11 +1261,10 @@ namespace IDJet
 			// comboBoxのサイズ表示更新
 			for (int i = 0; i < comboBox_FontSize.Items.Count; i++)
 			{
-				// Only the integer part of FontSize is compared, so 10.5 pt matches the item "10".
-				// If no item matches, the combo keeps its old selection. Changing SelectedIndex
-				// raises the size handler, which writes the item's value back and resets
-				// Position.Height.
-				if ((string)comboBox_FontSize.Items[i] == ((int)((TextObj)SelectObj).FontSize).ToString())
+				// Only an item equal to FontSize is selected, so 10.5 pt matches no item. If no item
+				// matches, the combo keeps its old selection. Changing SelectedIndex raises the size
+				// handler, which writes the same size back and sets Position.Height from it.
+				if ((string)comboBox_FontSize.Items[i] == ((TextObj)SelectObj).FontSize.ToString())
 				{
 					comboBox_FontSize.SelectedIndex = i;
 					break;

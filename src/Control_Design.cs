@@ -369,7 +369,7 @@ namespace IDJet
 			float			FontSize = Default_FontSize;
 			FontStyle		Style = Default_FonyStyle;
 			TextAlignment	Alignment = Default_Alignment;
-			bool			Shadow = Default_Shadow = false;
+			bool			Shadow = Default_Shadow;
 			int				width = Default_LineWidth;
 
 			if (SelectObj != null)
