@@ -128,6 +128,9 @@ namespace IDJet
 
                 Font drawFont = new System.Drawing.Font("ＭＳ Ｐゴシック", 2 * ratio2);
                 g.DrawString(s, drawFont, brush, Position, format);
+                drawFont.Dispose();
+                brush.Dispose();
+                format.Dispose();
             }
         }
     }

@@ -35,7 +35,12 @@ namespace IDJet
 				if (bmp != null)
 				{
 					// BackMode 2 goes with an image in BackImage. The colour button sets mode 1
-					// and frees the image, so the two modes do not hold data together.
+					// and frees the image, so the two modes do not hold data together. An image
+					// chosen before is freed here the same way.
+					if (Control_Design.DesignData.BackImage != null)
+					{
+						Control_Design.DesignData.BackImage.Dispose();
+					}
 					Control_Design.DesignData.BackMode = 2;
 					Control_Design.DesignData.BackImage = bmp;
 					pictureBox1.Invalidate();
@@ -82,6 +87,7 @@ namespace IDJet
 			Utils.ConnectPrintButton(dialog);
 			dialog.SetBounds(0, 0, 1024, 768);
 			dialog.ShowDialog();
+			dialog.Dispose();
 		}
 
 		// 印刷処理
@@ -680,6 +686,7 @@ namespace IDJet
 				AddObjectList(Obj);
 				pictureBox1.Invalidate();
 			}
+			dialog.Dispose();
 		}
 		#endregion
 

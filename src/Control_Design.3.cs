@@ -395,6 +395,8 @@ namespace IDJet
             {
                 // ストリームを閉じる
                 equalizerversionFileStream.Close();
+                // 一時ファイルを消す
+                File.Delete(tempfilename);
             }
 
             return TempnData;

@@ -57,6 +57,7 @@ namespace IDJet
 
 					SolidBrush	brush = new SolidBrush(Color.White);
 					e.Graphics.FillRectangle(brush,PrintRect);
+					brush.Dispose();
 					Ratio = (float)w / DesignData.LabelSize.Width;
 					DesignData.DrawLabel(g, LabelRect,false,1);
 
@@ -76,6 +77,8 @@ namespace IDJet
 							PointF p1 = new PointF( LabelRect.Right ,  LabelRect.Top + i*Ratio );
 							e.Graphics.DrawLine( gridpen , p0 , p1);
 						}
+						gridbrush.Dispose();
+						gridpen.Dispose();
 					}
 
 					DesignData.DrawLabel(g, LabelRect,false,2);
@@ -99,10 +102,14 @@ namespace IDJet
 						{
 							Utils.DrawSelectoon(g, (r),POINT_TYPE.ELLIPSE4);
 						}
+						pen.Dispose();
 					}
 
 					SolidBrush BrushRed = new SolidBrush(Color.Red);
-					e.Graphics.DrawRectangle(new Pen(BrushRed),LabelRect.X,LabelRect.Y,LabelRect.Width,LabelRect.Height);
+					Pen		PenRed = new Pen(BrushRed);
+					e.Graphics.DrawRectangle(PenRed,LabelRect.X,LabelRect.Y,LabelRect.Width,LabelRect.Height);
+					PenRed.Dispose();
+					BrushRed.Dispose();
 		}
 
 		private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -662,6 +669,7 @@ namespace IDJet
 						((FigureObj)target).EndAngle = fan.EndAngle;
 						pictureBox1.Invalidate();
 					}
+					fan.Dispose();
 				}
 				else if (target != null && target.DataName == "テキスト")
 				{
@@ -681,6 +689,7 @@ namespace IDJet
 						target.DrawText = editText.textBox1.Text;
 						pictureBox1.Invalidate();
 					}
+					editText.Dispose();
 				}
 			}			
 		}

@@ -43,6 +43,8 @@ namespace IDJet
 				if(LineWidth>0)e.DrawPie(linepen,Position.Left,Position.Top,Position.Width,Position.Height,StartAngle,dangle);
 				break;
 			}
+			linepen.Dispose();
+			fillpen.Dispose();
 		}
 	}
 }

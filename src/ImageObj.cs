@@ -74,6 +74,9 @@ namespace IDJet
 					if(r < 1)r=1;
 					Font ft = new Font("ＭＳ Ｐゴシック",3*r);
 					g.DrawString("個人\n画像",ft,br,Position,fmt);
+					ft.Dispose();
+					br.Dispose();
+					fmt.Dispose();
 				}
 			}
 		}

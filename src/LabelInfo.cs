@@ -81,7 +81,7 @@ namespace IDJet
                 }
                 // Clip to the print area, which sits at the negative bleed offset relative to the
                 // label origin.
-                g.Clip = new Region(new Rectangle((int)-hosei_x, (int)-hosei_y, PrintSize.Width, PrintSize.Height));
+                g.SetClip(new Rectangle((int)-hosei_x, (int)-hosei_y, PrintSize.Width, PrintSize.Height));
             }
 
             if ((nType & 1) == 1)
@@ -92,6 +92,7 @@ namespace IDJet
                         System.Drawing.SolidBrush br = new System.Drawing.SolidBrush(BackColor);
 
                         g.FillRectangle(br, (float)-hosei_x, (float)-hosei_y, PrintSize.Width, PrintSize.Height);
+                        br.Dispose();
                         break;
                     case 2:
                         g.DrawImage(BackImage, (float)-hosei_x, (float)-hosei_y, PrintSize.Width, PrintSize.Height);

@@ -32,9 +32,10 @@ namespace IDJet
                     rct.Inflate(2, 2);
                     g.DrawRectangle(pen, rct.Left, rct.Top, rct.Width, rct.Height);
                     // The white pen is drawn over the same outer rectangle, so it covers the gray
-                    // outer line just drawn. This Pen and the first one are never disposed.
+                    // outer line just drawn.
                     Pen p = new Pen(Color.White, 1.0f);
                     g.DrawRectangle(p, rct.Left, rct.Top, rct.Width, rct.Height);
+                    p.Dispose();
                     break;
                 default:
                     break;
@@ -82,6 +83,7 @@ namespace IDJet
                 default:
                     break;
             }
+            pen.Dispose();
         }
 
         /// <summary>
