@@ -75,19 +75,7 @@ namespace IDJet
 		// プレビュー表示ボタン
 		void button_Preview_Click(object sender, EventArgs e)
 		{
-			// The paper size object is not used by the preview.
-			PrintPreviewDialog dialog = new PrintPreviewDialog();
-			PaperSize papersize = new PaperSize();
-
-			// Mono は前のプレビューの PrintController が残っていると新しいプレビューが空になるので戻す
-			printDocument1.PrintController = new StandardPrintController();
-			dialog.Document = printDocument1;
-
-			// The preview opens at 1024 × 768 in the top-left corner of the screen.
-			Utils.ConnectPrintButton(dialog);
-			dialog.SetBounds(0, 0, 1024, 768);
-			dialog.ShowDialog();
-			dialog.Dispose();
+			Utils.ShowPreview(printDocument1);
 		}
 
 		// 印刷処理

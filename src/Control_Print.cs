@@ -105,13 +105,7 @@ namespace IDJet
         {
             // 編集中のチェックを確定する
             individualTableDataGridView.EndEdit();
-            // Mono は前のプレビューの PrintController が残っていると新しいプレビューが空になるので戻す
-            printDocument1.PrintController = new StandardPrintController();
-            PrintPreviewDialog dialog = new PrintPreviewDialog();
-            dialog.Document = printDocument1;
-            Utils.ConnectPrintButton(dialog);
-            dialog.SetBounds(0, 0, 1024, 768);
-            dialog.ShowDialog();
+            Utils.ShowPreview(printDocument1);
         }
 
         // 印刷開始：プレビュー以外は取り消す（サンプル版）。チェックした個人を集める

@@ -202,10 +202,26 @@ namespace IDJet
         }
 
         /// <summary>
+        /// 印刷プレビューを画面の左上に 1024 × 768 で開く（デザイン画面と印刷画面のプレビューボタン）
+        /// </summary>
+        /// <param name="document"></param>
+        public static void ShowPreview(System.Drawing.Printing.PrintDocument document)
+        {
+            // Mono は前のプレビューの PrintController が残っていると新しいプレビューが空になるので戻す
+            document.PrintController = new System.Drawing.Printing.StandardPrintController();
+            PrintPreviewDialog dialog = new PrintPreviewDialog();
+            dialog.Document = document;
+            ConnectPrintButton(dialog);
+            dialog.SetBounds(0, 0, 1024, 768);
+            dialog.ShowDialog();
+            dialog.Dispose();
+        }
+
+        /// <summary>
         /// プレビューの印刷ボタンで文書の Print() を呼ぶ（Mono のプレビューの印刷ボタンは何もしないため）
         /// </summary>
         /// <param name="dialog"></param>
-        public static void ConnectPrintButton(PrintPreviewDialog dialog)
+        private static void ConnectPrintButton(PrintPreviewDialog dialog)
         {
             foreach (Control control in dialog.Controls)
             {
