@@ -241,6 +241,7 @@ namespace IDJet
                         ((FigureObj)SelectObj).EndAngle = fan.EndAngle;
                         pictureBox1.Invalidate();
                     }
+                    fan.Dispose();
                 }
                 if (SelectObj.DataName == "テキスト")
                 {
@@ -257,6 +258,7 @@ namespace IDJet
                         SelectObj.DrawText = edit.textBox1.Text;
                         pictureBox1.Invalidate();
                     }
+                    edit.Dispose();
                 }
             }
         }
@@ -347,6 +349,7 @@ namespace IDJet
             viewform.DesignData = TempData;
             viewform.settingdata = settingdata;
             DialogResult result =  viewform.ShowDialog();
+            viewform.Dispose();
             if(result == DialogResult.OK)
             {
                 DesignData = TempData;

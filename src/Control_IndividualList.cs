@@ -194,6 +194,7 @@ namespace IDJet
             {
                 InportCSV(csvForm);
             }
+            csvForm.Dispose();
         }
 
         /// <summary>

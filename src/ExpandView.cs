@@ -64,6 +64,7 @@ namespace IDJet
                 {
                     g.DrawLine(gridpen, LabelRect.Left, LabelRect.Top + i * Ratio, LabelRect.Right, LabelRect.Top + i * Ratio);
                 }
+                gridpen.Dispose();
             }
             DesignData.DrawLabel(g, LabelRect, false, 2);
             if (SelectObj != null)
@@ -74,6 +75,7 @@ namespace IDJet
                 pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 g.DrawRectangle(pen, LabelRect.X + Math.Min(r.Left, r.Right) * Ratio, LabelRect.Y + Math.Min(r.Top, r.Bottom) * Ratio,
                     Math.Abs(r.Width) * Ratio, Math.Abs(r.Height) * Ratio);
+                pen.Dispose();
             }
             g.DrawRectangle(Pens.Red, LabelRect.X, LabelRect.Y, LabelRect.Width, LabelRect.Height);
         }
