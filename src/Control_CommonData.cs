@@ -228,7 +228,7 @@ namespace IDJet
             File.Delete(tmpFile);
             if (ok)
             {
-                File.Copy(file, appDataString + "\\IDJet\\Common.mdb", true);
+                File.Copy(file, appDataString + Properties.Resources.ConnectStrCommon2, true);
                 SetData();
                 FilltmpItemNameTable();
             }
@@ -277,7 +277,7 @@ namespace IDJet
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(appDataString + "\\IDJet\\Common.mdb", dlg.FileName, true);
+                File.Copy(appDataString + Properties.Resources.ConnectStrCommon2, dlg.FileName, true);
                 MessageBox.Show("共通データを保存しました。", "完了");
             }
         }
