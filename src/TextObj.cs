@@ -80,6 +80,7 @@ namespace IDJet
             }
             g.FillPath(brush, path);
             path.Dispose();
+            format.Dispose();
         }
 
         // 文字列の幅（mm）。整数に丸められないように 100 倍の大きさで測る
