@@ -16,7 +16,7 @@ namespace IDJet
         /// <param name="folder">アプリケーションフォルダ</param>
         /// <param name="zipFile">作成する zip ファイル</param>
         /// <returns>作成できたら true</returns>
-        public static bool Unzip(string folder, string zipFile)
+        public static bool Zip(string folder, string zipFile)
         {
             try
             {
@@ -44,7 +44,7 @@ namespace IDJet
         /// </summary>
         /// <param name="zipFile">バックアップの zip ファイル</param>
         /// <param name="folder">展開先のフォルダ</param>
-        public static void Zip(string zipFile, string folder)
+        public static void Unzip(string zipFile, string folder)
         {
             try
             {

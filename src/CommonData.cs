@@ -31,7 +31,7 @@ namespace IDJet
         private string _free6;
         private string _free7;
         private int _barcodeStyle = 0;
-        private bool _checkDejit = false;
+        private bool _checkDigit = false;
 
 
         /// <summary>
@@ -220,14 +220,14 @@ namespace IDJet
         /// <summary>
         /// This flag resets to false by default and after Clear().
         /// </summary>
-        public bool CheckDejit
+        public bool CheckDigit
         {
-            get { return _checkDejit; }
+            get { return _checkDigit; }
             set
             {
-                if (value != _checkDejit)
+                if (value != _checkDigit)
                 {
-                    _checkDejit = value;
+                    _checkDigit = value;
                 }
             }
         }
@@ -257,7 +257,7 @@ namespace IDJet
             // バーコードスタイル
             _barcodeStyle = 0;
             // チェックデジット
-            _checkDejit = false;
+            _checkDigit = false;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace IDJet
         {
             this.label_BarcodeStyle = new System.Windows.Forms.Label();
             this.comboBox_BarcodeStyle = new System.Windows.Forms.ComboBox();
-            this.checkBox_CheckDejit = new System.Windows.Forms.CheckBox();
+            this.checkBox_CheckDigit = new System.Windows.Forms.CheckBox();
             this.button_Regist = new System.Windows.Forms.Button();
             this.commonDataSet = new IDJet.CommonDataSet();
             ((System.ComponentModel.ISupportInitialize)(this.commonDataSet)).BeginInit();
@@ -49,15 +49,15 @@ namespace IDJet
             this.comboBox_BarcodeStyle.Size = new System.Drawing.Size(160, 20);
             this.comboBox_BarcodeStyle.TabIndex = 15;
             // 
-            // checkBox_CheckDejit
+            // checkBox_CheckDigit
             // 
-            this.checkBox_CheckDejit.AutoSize = true;
-            this.checkBox_CheckDejit.Location = new System.Drawing.Point(180, 474);
-            this.checkBox_CheckDejit.Name = "checkBox_CheckDejit";
-            this.checkBox_CheckDejit.Size = new System.Drawing.Size(112, 16);
-            this.checkBox_CheckDejit.TabIndex = 16;
-            this.checkBox_CheckDejit.Text = "チェックデジット";
-            this.checkBox_CheckDejit.UseVisualStyleBackColor = true;
+            this.checkBox_CheckDigit.AutoSize = true;
+            this.checkBox_CheckDigit.Location = new System.Drawing.Point(180, 474);
+            this.checkBox_CheckDigit.Name = "checkBox_CheckDigit";
+            this.checkBox_CheckDigit.Size = new System.Drawing.Size(112, 16);
+            this.checkBox_CheckDigit.TabIndex = 16;
+            this.checkBox_CheckDigit.Text = "チェックデジット";
+            this.checkBox_CheckDigit.UseVisualStyleBackColor = true;
             // 
             // button_Regist
             // 
@@ -75,7 +75,7 @@ namespace IDJet
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.label_BarcodeStyle);
             this.Controls.Add(this.comboBox_BarcodeStyle);
-            this.Controls.Add(this.checkBox_CheckDejit);
+            this.Controls.Add(this.checkBox_CheckDigit);
             this.Controls.Add(this.button_Regist);
             this.Name = "Control_CommonData";
             this.Size = new System.Drawing.Size(821, 631);
@@ -90,7 +90,7 @@ namespace IDJet
 
         private System.Windows.Forms.Label label_BarcodeStyle;
         private System.Windows.Forms.ComboBox comboBox_BarcodeStyle;
-        private System.Windows.Forms.CheckBox checkBox_CheckDejit;
+        private System.Windows.Forms.CheckBox checkBox_CheckDigit;
         private System.Windows.Forms.Button button_Regist;
         private IDJet.CommonDataSet commonDataSet;
     }

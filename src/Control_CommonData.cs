@@ -59,7 +59,7 @@ namespace IDJet
         /// <summary>
         /// 最初の入力欄にフォーカスを移す
         /// </summary>
-        public void Activecontrol()
+        public void FocusFirstInput()
         {
             textBoxes[0].Focus();
         }
@@ -97,7 +97,7 @@ namespace IDJet
                 commonData.Free6 = row["Free6"] as string;
                 commonData.Free7 = row["Free7"] as string;
                 commonData.BarcodeStyle = Convert.ToInt32(row["BarcodeStyle"]);
-                commonData.CheckDejit = Convert.ToBoolean(row["CheckDejit"]);
+                commonData.CheckDigit = Convert.ToBoolean(row["CheckDejit"]);
             }
             textBoxes[0].Text = commonData.Title;
             textBoxes[1].Text = commonData.Organization;
@@ -114,7 +114,7 @@ namespace IDJet
             textBoxes[12].Text = commonData.Free6;
             textBoxes[13].Text = commonData.Free7;
             comboBox_BarcodeStyle.SelectedItem = (BarCodeType)commonData.BarcodeStyle;
-            checkBox_CheckDejit.Checked = commonData.CheckDejit;
+            checkBox_CheckDigit.Checked = commonData.CheckDigit;
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace IDJet
                 }
                 else if (no == labels.Length + 1)
                 {
-                    checkBox_CheckDejit.Text = item["ItemName"].ToString();
+                    checkBox_CheckDigit.Text = item["ItemName"].ToString();
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace IDJet
             commonData.Free6 = textBoxes[12].Text;
             commonData.Free7 = textBoxes[13].Text;
             commonData.BarcodeStyle = (int)(BarCodeType)comboBox_BarcodeStyle.SelectedItem;
-            commonData.CheckDejit = checkBox_CheckDejit.Checked;
+            commonData.CheckDigit = checkBox_CheckDigit.Checked;
             try
             {
                 CommonTableTableAdapter adapter = new CommonTableTableAdapter();
@@ -191,7 +191,7 @@ namespace IDJet
                 row["Free6"] = commonData.Free6;
                 row["Free7"] = commonData.Free7;
                 row["BarcodeStyle"] = commonData.BarcodeStyle;
-                row["CheckDejit"] = commonData.CheckDejit;
+                row["CheckDejit"] = commonData.CheckDigit;
                 adapter.Update(commonDataSet.CommonTable);
             }
             catch

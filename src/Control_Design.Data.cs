@@ -13,7 +13,7 @@ namespace IDJet
         // 何も選択していないときの設定（次に作るオブジェクトの既定値）
         public static string Default_FontName = "ＭＳ Ｐゴシック";
         public static float Default_FontSize = 10f;
-        public static FontStyle Default_FonyStyle = FontStyle.Regular;
+        public static FontStyle Default_FontStyle = FontStyle.Regular;
         public static TextAlignment Default_Alignment = TextAlignment.Left;
         public static bool Default_Shadow = false;
         public static Color Default_FontColor = Color.Black;
@@ -33,7 +33,7 @@ namespace IDJet
         private float BaseRatio = 1;
         private Point PrevPos;
         private Point StartPos;
-        private RectangleF StratRect;
+        private RectangleF StartRect;
         private int CurrentRow;
         private int MaxRow;
         private string appDataString;
@@ -123,7 +123,7 @@ namespace IDJet
             {
                 personal[i].Checked = DesignData.PersonaData[i].Enable;
             }
-            PrevObjectList();
+            RefreshObjectList();
             SelectObj = null;
             pictureBox1.Invalidate();
         }

@@ -44,7 +44,7 @@ namespace IDJet
             this.button_BackGround = new System.Windows.Forms.Button();
             this.button_BackColor = new System.Windows.Forms.Button();
             this.button_Landscape = new System.Windows.Forms.Button();
-            this.button_Portlait = new System.Windows.Forms.Button();
+            this.button_Portrait = new System.Windows.Forms.Button();
             this.button_Preview = new System.Windows.Forms.Button();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -465,16 +465,16 @@ namespace IDJet
             this.button_Landscape.UseVisualStyleBackColor = true;
             this.button_Landscape.Click += new System.EventHandler(this.button_Landscape_Click);
             // 
-            // button_Portlait
+            // button_Portrait
             // 
-            this.button_Portlait.Location = new System.Drawing.Point(739, 220);
-            this.button_Portlait.Name = "button_Portlait";
-            this.button_Portlait.Size = new System.Drawing.Size(72, 26);
-            this.button_Portlait.Text = "縦型";
-            this.button_Portlait.BackgroundImage = global::IDJet.Properties.Resources.btn_VerticalCard;
-            this.button_Portlait.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.button_Portlait.UseVisualStyleBackColor = true;
-            this.button_Portlait.Click += new System.EventHandler(this.button_Portlait_Click);
+            this.button_Portrait.Location = new System.Drawing.Point(739, 220);
+            this.button_Portrait.Name = "button_Portrait";
+            this.button_Portrait.Size = new System.Drawing.Size(72, 26);
+            this.button_Portrait.Text = "縦型";
+            this.button_Portrait.BackgroundImage = global::IDJet.Properties.Resources.btn_VerticalCard;
+            this.button_Portrait.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.button_Portrait.UseVisualStyleBackColor = true;
+            this.button_Portrait.Click += new System.EventHandler(this.button_Portrait_Click);
             // 
             // button_Preview
             // 
@@ -899,7 +899,7 @@ namespace IDJet
             this.Controls.Add(this.button_BackGround);
             this.Controls.Add(this.button_BackColor);
             this.Controls.Add(this.button_Landscape);
-            this.Controls.Add(this.button_Portlait);
+            this.Controls.Add(this.button_Portrait);
             this.Controls.Add(this.button_Preview);
             this.Controls.Add(this.tabControl1);
             this.Name = "Control_Design";
@@ -946,7 +946,7 @@ namespace IDJet
         private System.Windows.Forms.Button button_BackGround;
         private System.Windows.Forms.Button button_BackColor;
         private System.Windows.Forms.Button button_Landscape;
-        private System.Windows.Forms.Button button_Portlait;
+        private System.Windows.Forms.Button button_Portrait;
         private System.Windows.Forms.Button button_Preview;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;

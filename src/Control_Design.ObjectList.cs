@@ -29,7 +29,7 @@ namespace IDJet
             {
                 SelectObj = null;
             }
-            FontUpdata();
+            FontUpdate();
             pictureBox1.Invalidate();
         }
 
@@ -46,7 +46,7 @@ namespace IDJet
             {
                 SelectObj = null;
             }
-            FontUpdata();
+            FontUpdate();
             pictureBox1.Invalidate();
         }
 
@@ -74,7 +74,7 @@ namespace IDJet
         }
 
         //オブジェクトリスト再表示
-        private void PrevObjectList()
+        private void RefreshObjectList()
         {
             int num;
             ObjectListView.BeginUpdate();
@@ -182,7 +182,7 @@ namespace IDJet
                 
                 // The whole list is rebuilt from OptionData so the rows match the data order again
                 // after the move.
-                PrevObjectList();
+                RefreshObjectList();
                 pictureBox1.Invalidate();
 
                 SelectObj = dragData;
@@ -207,7 +207,7 @@ namespace IDJet
                     if (DesignData.OptionData[i] == SelectObj)
                     {
                         DesignData.OptionData.RemoveAt(i);
-                        PrevObjectList();
+                        RefreshObjectList();
                         pictureBox1.Invalidate();
                         SelectObj = null;
                         return;
@@ -279,7 +279,7 @@ namespace IDJet
                 // Converts the selected row back to its OptionData index, because the list is
                 // shown in reverse.
                 SelectObj = DesignData.OptionData[DesignData.OptionData.Count - 1 - index];
-                UpdatePropuerty();
+                UpdateProperty();
             }
             pictureBox1.Invalidate();
         }
@@ -353,7 +353,7 @@ namespace IDJet
             if(result == DialogResult.OK)
             {
                 DesignData = TempData;
-                PrevObjectList();
+                RefreshObjectList();
                 SelectObj = null;
                 MoveHandle = -1;
                 pictureBox1.Invalidate();
@@ -361,7 +361,7 @@ namespace IDJet
         }
 
         //ディープコピー
-        private LabelInfo CopyData(LabelInfo TempnData)
+        private LabelInfo CopyData(LabelInfo TempData)
         {
             // Deep copy by round-tripping DesignData through binary serialization in a temp file.
             // GetTempFileName already creates an empty file, so it is deleted first; otherwise
@@ -372,57 +372,57 @@ namespace IDJet
                 File.Delete(tempfilename);
             }
             // 再逆直列化するストリームの作成
-            System.IO.FileStream equalizerversionFileStream = null;
+            System.IO.FileStream stream = null;
             try
             {
                 //バイナリフォーマットを使用して、シリアライズ
-                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter serializerversionBinaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                equalizerversionFileStream = new System.IO.FileStream(tempfilename, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write);
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                stream = new System.IO.FileStream(tempfilename, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write);
 
-                serializerversionBinaryFormatter.Serialize(equalizerversionFileStream, DesignData);
-                equalizerversionFileStream.Close();
+                formatter.Serialize(stream, DesignData);
+                stream.Close();
 
                 // ファイルを開く
-                equalizerversionFileStream = new System.IO.FileStream(tempfilename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                stream = new System.IO.FileStream(tempfilename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 // 再逆直列化する
-                TempnData = (LabelInfo)serializerversionBinaryFormatter.Deserialize(equalizerversionFileStream);
+                TempData = (LabelInfo)formatter.Deserialize(stream);
 
             }
             catch
             {//バイナリシリアライズに失敗した。
                 // If serialization fails, the live DesignData itself is returned, so the caller
                 // then works on the original objects rather than a copy.
-                TempnData = DesignData;
+                TempData = DesignData;
             }
             finally
             {
                 // ストリームを閉じる
-                equalizerversionFileStream.Close();
+                stream.Close();
                 // 一時ファイルを消す
                 File.Delete(tempfilename);
             }
 
-            return TempnData;
+            return TempData;
         }
 
         //データグリッドビューソート処理
         public void SortItem(DataGridViewColumn col, SortOrder order)
         {
-            System.ComponentModel.ListSortDirection ListSortDire = System.ComponentModel.ListSortDirection.Ascending;
+            System.ComponentModel.ListSortDirection direction = System.ComponentModel.ListSortDirection.Ascending;
 
             // No sort column or no sort direction means there is nothing to sort.
             if (order == SortOrder.None || col == null) return;
             if (order == SortOrder.Ascending)
             {
-                ListSortDire = ListSortDirection.Ascending;
+                direction = ListSortDirection.Ascending;
             }
             else if (order == SortOrder.Descending)
             {
-                ListSortDire = ListSortDirection.Descending;
+                direction = ListSortDirection.Descending;
             }
             if (col != null && order != SortOrder.None)
             {
-                individualTableDataGridView.Sort(individualTableDataGridView.Columns[col.Index], ListSortDire);
+                individualTableDataGridView.Sort(individualTableDataGridView.Columns[col.Index], direction);
             }
         }
 

@@ -162,7 +162,7 @@ namespace IDJet
 				}
 				else
 				{
-					Default_FonyStyle |= System.Drawing.FontStyle.Bold;
+					Default_FontStyle |= System.Drawing.FontStyle.Bold;
 				}
 			}
 			else
@@ -174,7 +174,7 @@ namespace IDJet
 				}
 				else
 				{
-					Default_FonyStyle &= ~System.Drawing.FontStyle.Bold;
+					Default_FontStyle &= ~System.Drawing.FontStyle.Bold;
 				}
 			}
 			pictureBox1.Invalidate();
@@ -193,7 +193,7 @@ namespace IDJet
 				}
 				else
 				{
-					Default_FonyStyle |= System.Drawing.FontStyle.Italic;
+					Default_FontStyle |= System.Drawing.FontStyle.Italic;
 				}
 			}
 			else
@@ -205,7 +205,7 @@ namespace IDJet
 				}
 				else
 				{
-					Default_FonyStyle &= ~System.Drawing.FontStyle.Italic;
+					Default_FontStyle &= ~System.Drawing.FontStyle.Italic;
 				}
 			}
 			pictureBox1.Invalidate();
@@ -224,7 +224,7 @@ namespace IDJet
 				}
 				else
 				{
-					Default_FonyStyle |= System.Drawing.FontStyle.Underline;
+					Default_FontStyle |= System.Drawing.FontStyle.Underline;
 				}
 			}
 			else
@@ -237,7 +237,7 @@ namespace IDJet
 				}
 				else
 				{
-					Default_FonyStyle &= ~System.Drawing.FontStyle.Underline;
+					Default_FontStyle &= ~System.Drawing.FontStyle.Underline;
 				}
 			}
 			pictureBox1.Invalidate();
@@ -689,7 +689,7 @@ namespace IDJet
 			Control_Design.DesignData.CommonData[0].Enable = checkBox_C01.Checked;
 			if (Control_Design.DesignData.CommonData[0].Enable)
 			{
-				// The field is selected here so that FontUpdata shows its font settings on the
+				// The field is selected here so that FontUpdate shows its font settings on the
 				// buttons.
 				SelectObj = Control_Design.DesignData.CommonData[0];
 			}
@@ -697,7 +697,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -713,7 +713,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -729,7 +729,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -745,7 +745,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -761,7 +761,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -777,7 +777,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -793,7 +793,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -809,7 +809,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -825,7 +825,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -841,7 +841,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -857,7 +857,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -873,7 +873,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -889,7 +889,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -905,7 +905,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 		#endregion
@@ -926,7 +926,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -942,7 +942,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -958,7 +958,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -974,7 +974,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -990,7 +990,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1006,7 +1006,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1022,7 +1022,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1038,7 +1038,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1054,7 +1054,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1070,7 +1070,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1086,7 +1086,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1102,7 +1102,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1118,7 +1118,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1134,7 +1134,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1150,7 +1150,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1166,7 +1166,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1182,7 +1182,7 @@ namespace IDJet
 			{
 				SelectObj = null;
 			}
-			FontUpdata();
+			FontUpdate();
 			pictureBox1.Invalidate();
 		}
 
@@ -1192,7 +1192,7 @@ namespace IDJet
 
 		// オブジェクト選択したフォントボタンの表示更新
 		// オブジェクトが選択されている場合はオブジェクトから取得
-		void FontUpdata()
+		void FontUpdate()
 		{
 			// オブジェクト選択されてなければなにもしない
 			if (SelectObj == null)

@@ -92,15 +92,15 @@ namespace IDJet
 						Pen		pen = new Pen(Color.Blue);
 						if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigureType.Rect)
 						{
-							Utils.DrawSelectoon(g, (r),POINT_TYPE.RECT4);
+							Utils.DrawSelection(g, (r),POINT_TYPE.RECT4);
 						}
 						else if (SelectObj.ToString() == "IDJet.TextObj")
 						{
-							Utils.DrawSelectoon(g, (r),POINT_TYPE.RECT2);
+							Utils.DrawSelection(g, (r),POINT_TYPE.RECT2);
 						}
 						else
 						{
-							Utils.DrawSelectoon(g, (r),POINT_TYPE.ELLIPSE4);
+							Utils.DrawSelection(g, (r),POINT_TYPE.ELLIPSE4);
 						}
 						pen.Dispose();
 					}
@@ -175,7 +175,7 @@ namespace IDJet
 					if (SelectObj != target)
 					{
 						SelectObj = target;
-						UpdatePropuerty();
+						UpdateProperty();
 						pictureBox1.Invalidate();
 
 						for (int i=0; i<DesignData.PersonaData.Count; i++)
@@ -316,7 +316,7 @@ namespace IDJet
 				StartPos = e.Location;
 				if (SelectObj != null)
 				{
-					StratRect = SelectObj.Position;
+					StartRect = SelectObj.Position;
 				}
 			}
 			else if (e.Button == MouseButtons.Right && SelectObj != null)
@@ -370,11 +370,11 @@ namespace IDJet
 				}
 			}
 		}
-        private void UpdatePropuerty()
+        private void UpdateProperty()
 		{
 			string			FontName = Default_FontName;
 			float			FontSize = Default_FontSize;
-			FontStyle		Style = Default_FonyStyle;
+			FontStyle		Style = Default_FontStyle;
 			TextAlignment	Alignment = Default_Alignment;
 			bool			Shadow = Default_Shadow;
 			int				width = Default_LineWidth;
@@ -519,7 +519,7 @@ namespace IDJet
 							{
 								float			offsetx = (e.X-StartPos.X)/Ratio;
 								float			offsety = (e.Y-StartPos.Y)/Ratio;
-								RectangleF		BaseRect = StratRect;
+								RectangleF		BaseRect = StartRect;
 								BaseRect.Offset(offsetx,offsety);
 
 								float		setx1 = (int)((BaseRect.Left+settingdata.GridWidth/2)/settingdata.GridWidth) * settingdata.GridWidth;
@@ -595,15 +595,15 @@ namespace IDJet
 		}
 		private SizeF CheckSize(float Width, float Height)
 		{
-			bool			ControlKey = false;
+			bool			ShiftKey = false;
 			if (((Keys)ModifierKeys & Keys.Shift) == Keys.Shift)
 			{
-				ControlKey = true;
+				ShiftKey = true;
 			}
 
 			SizeF	NewSize = new SizeF(Width, Height);
-			if ((SelectObj.ToString() == "IDJet.FigureObj" && (ControlKey == false)) || 
-				(SelectObj.ToString() == "IDJet.BarcodeObj" && (ControlKey == false)) ||
+			if ((SelectObj.ToString() == "IDJet.FigureObj" && (ShiftKey == false)) || 
+				(SelectObj.ToString() == "IDJet.BarcodeObj" && (ShiftKey == false)) ||
 				SelectObj.ToString() == "IDJet.ImageObj" || SelectObj.ToString() == "IDJet.QRcodeObj")
 			{
 				// 元の比率を保持する
@@ -911,7 +911,7 @@ namespace IDJet
 			}
 		}
 
-		private void button_Portlait_Click(object sender, System.EventArgs e)
+		private void button_Portrait_Click(object sender, System.EventArgs e)
 		{
 			if (DesignData.LabelSize.Width != 54 && DesignData.LabelSize.Height != 85)
 			{

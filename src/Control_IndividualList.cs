@@ -174,7 +174,7 @@ namespace IDJet
         /// <summary>
         /// CSV取り込み
         /// </summary>
-        public void btnInportCSV_Click(object sender, EventArgs e)
+        public void btnImportCSV_Click(object sender, EventArgs e)
         {
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = Properties.Resources.Csv_Filter;
@@ -192,7 +192,7 @@ namespace IDJet
             csvForm.CSVDataSet(list);
             if (csvForm.ShowDialog() == DialogResult.OK)
             {
-                InportCSV(csvForm);
+                ImportCSV(csvForm);
             }
             csvForm.Dispose();
         }
@@ -200,7 +200,7 @@ namespace IDJet
         /// <summary>
         /// 割り当てたCSVの各件を個人情報として書き込む
         /// </summary>
-        private void InportCSV(Form_CSVConnect csvForm)
+        private void ImportCSV(Form_CSVConnect csvForm)
         {
             Waiter waiter = new Waiter();
             new Thread(waiter.DoWait).Start();
@@ -220,7 +220,7 @@ namespace IDJet
         /// <summary>
         /// 個人データ読込
         /// </summary>
-        public void btnReadParonalData_Click(object sender, EventArgs e)
+        public void btnReadPersonalData_Click(object sender, EventArgs e)
         {
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = Properties.Resources.Mdb_Filter;
@@ -259,7 +259,7 @@ namespace IDJet
         /// <summary>
         /// 個人データ保存
         /// </summary>
-        public void btnSavePasonal_Click(object sender, EventArgs e)
+        public void btnSavePersonal_Click(object sender, EventArgs e)
         {
             SaveFileDialog dlg = new SaveFileDialog();
             dlg.Filter = Properties.Resources.Mdb_Filter;

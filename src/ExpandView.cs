@@ -18,7 +18,7 @@ namespace IDJet
         private RectangleF LabelRect;
         private float Ratio = 1;
         private PointF StartPos;
-        private RectangleF StratRect;
+        private RectangleF StartRect;
 
         public ExpandView()
         {
@@ -92,7 +92,7 @@ namespace IDJet
             SelectObj = DesignData.SelectObj(StartPos.X, StartPos.Y);
             if (SelectObj != null)
             {
-                StratRect = SelectObj.Position;
+                StartRect = SelectObj.Position;
             }
             pictureBox1.Invalidate();
         }
@@ -105,7 +105,7 @@ namespace IDJet
                 return;
             }
             PointF p = ToLabel(e.Location);
-            float x = StratRect.X + p.X - StartPos.X, y = StratRect.Y + p.Y - StartPos.Y;
+            float x = StartRect.X + p.X - StartPos.X, y = StartRect.Y + p.Y - StartPos.Y;
             if (settingdata != null && settingdata.Gridcheck)
             {
                 x = (float)Math.Round(x / settingdata.GridWidth) * settingdata.GridWidth;

@@ -23,28 +23,28 @@ namespace IDJet
 		{
 		}
 		
-		public override void Draw( Graphics e , float ratio , bool Printing )
+		public override void Draw( Graphics g , float ratio , bool Printing )
 		{
 			Pen linepen = new Pen(LineColor,LineWidthTable[LineWidth]);
-			SolidBrush fillpen = new SolidBrush(FillColor);
+			SolidBrush fillbrush = new SolidBrush(FillColor);
 			switch(Type)
 			{
-			case FigureType.Line:if(LineWidth > 0)e.DrawLine(linepen,Position.Left,Position.Top,Position.Right,Position.Bottom);break;
+			case FigureType.Line:if(LineWidth > 0)g.DrawLine(linepen,Position.Left,Position.Top,Position.Right,Position.Bottom);break;
 			case FigureType.Rect:
-				e.FillRectangle(fillpen,Position.Left,Position.Top,Position.Width,Position.Height);if(LineWidth>0)e.DrawRectangle(linepen,Position.Left,Position.Top,Position.Width,Position.Height);break;
+				g.FillRectangle(fillbrush,Position.Left,Position.Top,Position.Width,Position.Height);if(LineWidth>0)g.DrawRectangle(linepen,Position.Left,Position.Top,Position.Width,Position.Height);break;
 			case FigureType.Ellipse:
-				e.FillEllipse(fillpen,Position.Left,Position.Top,Position.Width,Position.Height);if(LineWidth>0)e.DrawEllipse(linepen,Position.Left,Position.Top,Position.Width,Position.Height);break;
+				g.FillEllipse(fillbrush,Position.Left,Position.Top,Position.Width,Position.Height);if(LineWidth>0)g.DrawEllipse(linepen,Position.Left,Position.Top,Position.Width,Position.Height);break;
 			case FigureType.Fan:
 				// Sweep runs from StartAngle to EndAngle and wraps past 360: 225 to 315 gives 90,
 				// and 315 to 45 gives -270 + 360 = 90. Fractions are truncated.
 				int dangle = (int)(EndAngle-StartAngle);
 				if(dangle < 0) dangle += 360;
-				e.FillPie(fillpen,Position.Left,Position.Top,Position.Width,Position.Height,StartAngle,dangle);
-				if(LineWidth>0)e.DrawPie(linepen,Position.Left,Position.Top,Position.Width,Position.Height,StartAngle,dangle);
+				g.FillPie(fillbrush,Position.Left,Position.Top,Position.Width,Position.Height,StartAngle,dangle);
+				if(LineWidth>0)g.DrawPie(linepen,Position.Left,Position.Top,Position.Width,Position.Height,StartAngle,dangle);
 				break;
 			}
 			linepen.Dispose();
-			fillpen.Dispose();
+			fillbrush.Dispose();
 		}
 	}
 }

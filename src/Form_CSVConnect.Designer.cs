@@ -27,21 +27,21 @@ namespace IDJet
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_CSVConnect));
             this.btnAttach = new System.Windows.Forms.Button();
-            this.btnDettach = new System.Windows.Forms.Button();
+            this.btnDetach = new System.Windows.Forms.Button();
             this.listBoxDB = new System.Windows.Forms.ListBox();
             this.listBoxCSV = new System.Windows.Forms.ListBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-            this.btnAllDettach = new System.Windows.Forms.Button();
+            this.btnAllDetach = new System.Windows.Forms.Button();
             this.btnBefore = new System.Windows.Forms.Button();
             this.btnNext = new System.Windows.Forms.Button();
             this.individualDataSet = new IDJet.IndividualDataSet();
             this.individualTableBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.individualTableTableAdapter = new IDJet.IndividualDataSetTableAdapters.IndividualTableTableAdapter();
             this.tableAdapterManager = new IDJet.IndividualDataSetTableAdapters.TableAdapterManager();
-            this.btn_RoadCsvList = new System.Windows.Forms.Button();
+            this.btn_LoadCsvList = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.individualDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.individualTableBindingSource)).BeginInit();
             this.SuspendLayout();
@@ -56,15 +56,15 @@ namespace IDJet
             this.btnAttach.UseVisualStyleBackColor = true;
             this.btnAttach.Click += new System.EventHandler(this.btnSetcsv_Click);
             // 
-            // btnDettach
+            // btnDetach
             // 
-            this.btnDettach.Location = new System.Drawing.Point(192, 207);
-            this.btnDettach.Name = "btnDettach";
-            this.btnDettach.Size = new System.Drawing.Size(67, 23);
-            this.btnDettach.TabIndex = 1;
-            this.btnDettach.Text = "←解除";
-            this.btnDettach.UseVisualStyleBackColor = true;
-            this.btnDettach.Click += new System.EventHandler(this.btnDettach_Click);
+            this.btnDetach.Location = new System.Drawing.Point(192, 207);
+            this.btnDetach.Name = "btnDetach";
+            this.btnDetach.Size = new System.Drawing.Size(67, 23);
+            this.btnDetach.TabIndex = 1;
+            this.btnDetach.Text = "←解除";
+            this.btnDetach.UseVisualStyleBackColor = true;
+            this.btnDetach.Click += new System.EventHandler(this.btnDetach_Click);
             // 
             // listBoxDB
             // 
@@ -127,15 +127,15 @@ namespace IDJet
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
-            // btnAllDettach
+            // btnAllDetach
             // 
-            this.btnAllDettach.Location = new System.Drawing.Point(382, 391);
-            this.btnAllDettach.Name = "btnAllDettach";
-            this.btnAllDettach.Size = new System.Drawing.Size(75, 23);
-            this.btnAllDettach.TabIndex = 4;
-            this.btnAllDettach.Text = "全解除";
-            this.btnAllDettach.UseVisualStyleBackColor = true;
-            this.btnAllDettach.Click += new System.EventHandler(this.btnAllDettach_Click);
+            this.btnAllDetach.Location = new System.Drawing.Point(382, 391);
+            this.btnAllDetach.Name = "btnAllDetach";
+            this.btnAllDetach.Size = new System.Drawing.Size(75, 23);
+            this.btnAllDetach.TabIndex = 4;
+            this.btnAllDetach.Text = "全解除";
+            this.btnAllDetach.UseVisualStyleBackColor = true;
+            this.btnAllDetach.Click += new System.EventHandler(this.btnAllDetach_Click);
             // 
             // btnBefore
             // 
@@ -178,15 +178,15 @@ namespace IDJet
             this.tableAdapterManager.ItemTableTableAdapter = null;
             this.tableAdapterManager.UpdateOrder = IDJet.IndividualDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
-            // btn_RoadCsvList
+            // btn_LoadCsvList
             // 
-            this.btn_RoadCsvList.Location = new System.Drawing.Point(26, 440);
-            this.btn_RoadCsvList.Name = "btn_RoadCsvList";
-            this.btn_RoadCsvList.Size = new System.Drawing.Size(196, 23);
-            this.btn_RoadCsvList.TabIndex = 11;
-            this.btn_RoadCsvList.Text = "前回の割り当てを実行";
-            this.btn_RoadCsvList.UseVisualStyleBackColor = true;
-            this.btn_RoadCsvList.Click += new System.EventHandler(this.btn_RoadCsvList_Click);
+            this.btn_LoadCsvList.Location = new System.Drawing.Point(26, 440);
+            this.btn_LoadCsvList.Name = "btn_LoadCsvList";
+            this.btn_LoadCsvList.Size = new System.Drawing.Size(196, 23);
+            this.btn_LoadCsvList.TabIndex = 11;
+            this.btn_LoadCsvList.Text = "前回の割り当てを実行";
+            this.btn_LoadCsvList.UseVisualStyleBackColor = true;
+            this.btn_LoadCsvList.Click += new System.EventHandler(this.btn_LoadCsvList_Click);
             // 
             // Form_CSVConnect
             // 
@@ -194,17 +194,17 @@ namespace IDJet
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(503, 487);
-            this.Controls.Add(this.btn_RoadCsvList);
+            this.Controls.Add(this.btn_LoadCsvList);
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.btnBefore);
-            this.Controls.Add(this.btnAllDettach);
+            this.Controls.Add(this.btnAllDetach);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.listBoxCSV);
             this.Controls.Add(this.listBoxDB);
-            this.Controls.Add(this.btnDettach);
+            this.Controls.Add(this.btnDetach);
             this.Controls.Add(this.btnAttach);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -225,20 +225,20 @@ namespace IDJet
         #endregion
 
         private System.Windows.Forms.Button btnAttach;
-        private System.Windows.Forms.Button btnDettach;
+        private System.Windows.Forms.Button btnDetach;
         private System.Windows.Forms.ListBox listBoxDB;
         private System.Windows.Forms.ListBox listBoxCSV;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.Button btnAllDettach;
+        private System.Windows.Forms.Button btnAllDetach;
         private System.Windows.Forms.Button btnBefore;
         private System.Windows.Forms.Button btnNext;
         private IndividualDataSet individualDataSet;
         private System.Windows.Forms.BindingSource individualTableBindingSource;
         private IDJet.IndividualDataSetTableAdapters.IndividualTableTableAdapter individualTableTableAdapter;
         private IDJet.IndividualDataSetTableAdapters.TableAdapterManager tableAdapterManager;
-        private System.Windows.Forms.Button btn_RoadCsvList;
+        private System.Windows.Forms.Button btn_LoadCsvList;
     }
 }

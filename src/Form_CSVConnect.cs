@@ -193,7 +193,7 @@ namespace IDJet
             {
                 // Reapplying the last mapping needs the file written by the OK button, so the
                 // button is disabled until that file exists.
-                btn_RoadCsvList.Enabled = false;
+                btn_LoadCsvList.Enabled = false;
             }
 
             //DBのリストを表示
@@ -318,7 +318,7 @@ namespace IDJet
             return CSVINDEX;
         }
         //解除ボタン
-        private void btnDettach_Click(object sender, EventArgs e)
+        private void btnDetach_Click(object sender, EventArgs e)
         {
             int DBindex = listBoxDB.SelectedIndex;
 
@@ -400,7 +400,7 @@ namespace IDJet
         }
 
         //全解除ボタン
-        private void btnAllDettach_Click(object sender, EventArgs e)
+        private void btnAllDetach_Click(object sender, EventArgs e)
         {
             //BOOL配列の全てをtrueにする
             foreach (bool[] map in MapCSV)
@@ -461,7 +461,7 @@ namespace IDJet
         private void btnMask()
         {
             btnAttach.Enabled = false;
-            btnDettach.Enabled = false;
+            btnDetach.Enabled = false;
 
             // The Count checks run first, so SelectedIndex is never -1 when it is used to index
             // SelectNumList.
@@ -472,7 +472,7 @@ namespace IDJet
             }
              if (listBoxDB.SelectedItems.Count == 1 && (SelectNumList[listBoxDB.SelectedIndex] != -1))
              {
-                     btnDettach.Enabled = true;
+                     btnDetach.Enabled = true;
              }
         }
 
@@ -530,7 +530,7 @@ namespace IDJet
         }
 
         //前回割当を実行ボタン
-        private void btn_RoadCsvList_Click(object sender, EventArgs e)
+        private void btn_LoadCsvList_Click(object sender, EventArgs e)
         {
             //割当情報をアプリケーション保管ディレクトリから読み込む
             int[] loaded = LoadItems(appdataStr + @"\IDJet\NumList.obj") as int[];
@@ -538,7 +538,7 @@ namespace IDJet
             // mapping stays as it is, as it does for an import with no records (MapDB is null).
             // Otherwise the current mapping is cleared first, so only the loaded one remains.
             if (loaded == null || MapDB == null) { return; }
-            btnAllDettach_Click(sender, e);
+            btnAllDetach_Click(sender, e);
             // The loaded array replaces SelectNumList outright, so its length decides how many DB
             // fields are restored.
             SelectNumList = loaded;

@@ -10,7 +10,7 @@ namespace IDJet
     public partial class Form_Help : Form
     {
         // 現在の画面（1:共通情報 2,3:個人情報 4:デザイン 5:印刷）
-        public int Form;
+        public int FormNumber;
 
         private AxWMPLib.AxWindowsMediaPlayer axWindowsMediaPlayer1 = new AxWMPLib.AxWindowsMediaPlayer();
 
@@ -40,7 +40,7 @@ namespace IDJet
         private void Form_Help_Load(object sender, EventArgs e)
         {
             string movie;
-            switch (Form)
+            switch (FormNumber)
             {
                 case 2:
                 case 3:

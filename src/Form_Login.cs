@@ -96,10 +96,10 @@ namespace IDJet
                     return;
                 }
                 // パスワードを保存
-                pMain.SettingData.Passward = pMain.forCode(textBox_Password.Text);
+                pMain.SettingData.Password = pMain.forCode(textBox_Password.Text);
                 pMain.SaveItems(pMain.SettingData, path);
             }
-            else if (textBox_Password.Text != pMain.forPassword(pMain.SettingData.Passward))
+            else if (textBox_Password.Text != pMain.forPassword(pMain.SettingData.Password))
             {
                 MessageBox.Show("パスワードが違います。", "IDジェット", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textBox_Password.Clear();

@@ -107,7 +107,7 @@ namespace IDJet
             // パスワードの変更
             if (textBox_Now.Text != "" || textBox_New.Text != "" || textBox_Confirm.Text != "")
             {
-                if (textBox_Now.Text != pMain.forPassword(pMain.SettingData.Passward))
+                if (textBox_Now.Text != pMain.forPassword(pMain.SettingData.Password))
                 {
                     MessageBox.Show("現在のパスワードが違います。", "IDジェット", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -117,7 +117,7 @@ namespace IDJet
                     MessageBox.Show("新しいパスワードが空か、確認のパスワードと一致しません。", "IDジェット", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                pMain.SettingData.Passward = pMain.forCode(textBox_New.Text);
+                pMain.SettingData.Password = pMain.forCode(textBox_New.Text);
             }
             // グリッド
             pMain.SettingData.Gridcheck = checkBox_Grid.Checked;

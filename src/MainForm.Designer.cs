@@ -32,7 +32,7 @@ namespace IDJet
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.btnPrint = new System.Windows.Forms.Panel();
             this.btnDesign = new System.Windows.Forms.Panel();
-            this.btnPasonal = new System.Windows.Forms.Panel();
+            this.btnPersonal = new System.Windows.Forms.Panel();
             this.btnCommon = new System.Windows.Forms.Panel();
             this.btnHelp = new System.Windows.Forms.Button();
             this.btnEnv = new System.Windows.Forms.Button();
@@ -41,11 +41,11 @@ namespace IDJet
             this.MainPanel = new System.Windows.Forms.Panel();
             this.splitContainerTitle = new System.Windows.Forms.SplitContainer();
             this.btn_SaveDesign = new System.Windows.Forms.Button();
-            this.btn_DesginRoad = new System.Windows.Forms.Button();
-            this.btn_DesginClear = new System.Windows.Forms.Button();
-            this.btn_InportCSV = new System.Windows.Forms.Button();
-            this.btn_SavePasonalData = new System.Windows.Forms.Button();
-            this.btn_ReadParonalData = new System.Windows.Forms.Button();
+            this.btn_DesignLoad = new System.Windows.Forms.Button();
+            this.btn_DesignClear = new System.Windows.Forms.Button();
+            this.btn_ImportCSV = new System.Windows.Forms.Button();
+            this.btn_SavePersonalData = new System.Windows.Forms.Button();
+            this.btn_ReadPersonalData = new System.Windows.Forms.Button();
             this.btn_SaveCommonData = new System.Windows.Forms.Button();
             this.btn_ReadCommonData = new System.Windows.Forms.Button();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -73,7 +73,7 @@ namespace IDJet
             this.splitContainer1.Panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.splitContainer1.Panel1.Controls.Add(this.btnPrint);
             this.splitContainer1.Panel1.Controls.Add(this.btnDesign);
-            this.splitContainer1.Panel1.Controls.Add(this.btnPasonal);
+            this.splitContainer1.Panel1.Controls.Add(this.btnPersonal);
             this.splitContainer1.Panel1.Controls.Add(this.btnCommon);
             this.splitContainer1.Panel1.Controls.Add(this.btnHelp);
             this.splitContainer1.Panel1.Controls.Add(this.btnEnv);
@@ -108,15 +108,15 @@ namespace IDJet
             this.btnDesign.TabIndex = 2;
             this.btnDesign.Click += new System.EventHandler(this.btnDesign_Click);
             // 
-            // btnPasonal
+            // btnPersonal
             // 
-            this.btnPasonal.BackgroundImage = global::IDJet.Properties.Resources.Individual_1;
-            this.btnPasonal.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btnPasonal.Location = new System.Drawing.Point(6, 112);
-            this.btnPasonal.Name = "btnPasonal";
-            this.btnPasonal.Size = new System.Drawing.Size(155, 91);
-            this.btnPasonal.TabIndex = 1;
-            this.btnPasonal.Click += new System.EventHandler(this.btnPasonal_Click);
+            this.btnPersonal.BackgroundImage = global::IDJet.Properties.Resources.Individual_1;
+            this.btnPersonal.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btnPersonal.Location = new System.Drawing.Point(6, 112);
+            this.btnPersonal.Name = "btnPersonal";
+            this.btnPersonal.Size = new System.Drawing.Size(155, 91);
+            this.btnPersonal.TabIndex = 1;
+            this.btnPersonal.Click += new System.EventHandler(this.btnPersonal_Click);
             // 
             // btnCommon
             // 
@@ -193,11 +193,11 @@ namespace IDJet
             // 
             this.splitContainerTitle.Panel1.BackgroundImage = global::IDJet.Properties.Resources.CommonTitle;
             this.splitContainerTitle.Panel1.Controls.Add(this.btn_SaveDesign);
-            this.splitContainerTitle.Panel1.Controls.Add(this.btn_DesginRoad);
-            this.splitContainerTitle.Panel1.Controls.Add(this.btn_DesginClear);
-            this.splitContainerTitle.Panel1.Controls.Add(this.btn_InportCSV);
-            this.splitContainerTitle.Panel1.Controls.Add(this.btn_SavePasonalData);
-            this.splitContainerTitle.Panel1.Controls.Add(this.btn_ReadParonalData);
+            this.splitContainerTitle.Panel1.Controls.Add(this.btn_DesignLoad);
+            this.splitContainerTitle.Panel1.Controls.Add(this.btn_DesignClear);
+            this.splitContainerTitle.Panel1.Controls.Add(this.btn_ImportCSV);
+            this.splitContainerTitle.Panel1.Controls.Add(this.btn_SavePersonalData);
+            this.splitContainerTitle.Panel1.Controls.Add(this.btn_ReadPersonalData);
             this.splitContainerTitle.Panel1.Controls.Add(this.btn_SaveCommonData);
             this.splitContainerTitle.Panel1.Controls.Add(this.btn_ReadCommonData);
             // 
@@ -221,65 +221,65 @@ namespace IDJet
             this.btn_SaveDesign.UseVisualStyleBackColor = true;
             this.btn_SaveDesign.Click += new System.EventHandler(this.btn_SaveDesign_Click);
             // 
-            // btn_DesginRoad
+            // btn_DesignLoad
             // 
-            this.btn_DesginRoad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_DesginRoad.BackgroundImage = global::IDJet.Properties.Resources.btn_DesignRead;
-            this.btn_DesginRoad.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btn_DesginRoad.Location = new System.Drawing.Point(614, 10);
-            this.btn_DesginRoad.Name = "btn_DesginRoad";
-            this.btn_DesginRoad.Size = new System.Drawing.Size(150, 33);
-            this.btn_DesginRoad.TabIndex = 4;
-            this.btn_DesginRoad.UseVisualStyleBackColor = true;
-            this.btn_DesginRoad.Click += new System.EventHandler(this.btn_DesginRoad_Click);
+            this.btn_DesignLoad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_DesignLoad.BackgroundImage = global::IDJet.Properties.Resources.btn_DesignRead;
+            this.btn_DesignLoad.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_DesignLoad.Location = new System.Drawing.Point(614, 10);
+            this.btn_DesignLoad.Name = "btn_DesignLoad";
+            this.btn_DesignLoad.Size = new System.Drawing.Size(150, 33);
+            this.btn_DesignLoad.TabIndex = 4;
+            this.btn_DesignLoad.UseVisualStyleBackColor = true;
+            this.btn_DesignLoad.Click += new System.EventHandler(this.btn_DesignLoad_Click);
             // 
-            // btn_DesginClear
+            // btn_DesignClear
             // 
-            this.btn_DesginClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_DesginClear.BackgroundImage = global::IDJet.Properties.Resources.btn_DesignClear;
-            this.btn_DesginClear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btn_DesginClear.Location = new System.Drawing.Point(374, 10);
-            this.btn_DesginClear.Name = "btn_DesginClear";
-            this.btn_DesginClear.Size = new System.Drawing.Size(220, 33);
-            this.btn_DesginClear.TabIndex = 6;
-            this.btn_DesginClear.UseVisualStyleBackColor = true;
-            this.btn_DesginClear.Click += new System.EventHandler(this.btn_DesginClear_Click);
+            this.btn_DesignClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_DesignClear.BackgroundImage = global::IDJet.Properties.Resources.btn_DesignClear;
+            this.btn_DesignClear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_DesignClear.Location = new System.Drawing.Point(374, 10);
+            this.btn_DesignClear.Name = "btn_DesignClear";
+            this.btn_DesignClear.Size = new System.Drawing.Size(220, 33);
+            this.btn_DesignClear.TabIndex = 6;
+            this.btn_DesignClear.UseVisualStyleBackColor = true;
+            this.btn_DesignClear.Click += new System.EventHandler(this.btn_DesignClear_Click);
             // 
-            // btn_InportCSV
+            // btn_ImportCSV
             // 
-            this.btn_InportCSV.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_InportCSV.BackgroundImage = global::IDJet.Properties.Resources.btn_InportCSV;
-            this.btn_InportCSV.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btn_InportCSV.Location = new System.Drawing.Point(402, 10);
-            this.btn_InportCSV.Name = "btn_InportCSV";
-            this.btn_InportCSV.Size = new System.Drawing.Size(192, 33);
-            this.btn_InportCSV.TabIndex = 3;
-            this.btn_InportCSV.UseVisualStyleBackColor = true;
-            this.btn_InportCSV.Click += new System.EventHandler(this.btn_InportCSV_Click);
+            this.btn_ImportCSV.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_ImportCSV.BackgroundImage = global::IDJet.Properties.Resources.btn_InportCSV;
+            this.btn_ImportCSV.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_ImportCSV.Location = new System.Drawing.Point(402, 10);
+            this.btn_ImportCSV.Name = "btn_ImportCSV";
+            this.btn_ImportCSV.Size = new System.Drawing.Size(192, 33);
+            this.btn_ImportCSV.TabIndex = 3;
+            this.btn_ImportCSV.UseVisualStyleBackColor = true;
+            this.btn_ImportCSV.Click += new System.EventHandler(this.btn_ImportCSV_Click);
             // 
-            // btn_SavePasonalData
+            // btn_SavePersonalData
             // 
-            this.btn_SavePasonalData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_SavePasonalData.BackgroundImage = global::IDJet.Properties.Resources.btn_SavePasonal;
-            this.btn_SavePasonalData.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btn_SavePasonalData.Location = new System.Drawing.Point(781, 10);
-            this.btn_SavePasonalData.Name = "btn_SavePasonalData";
-            this.btn_SavePasonalData.Size = new System.Drawing.Size(124, 33);
-            this.btn_SavePasonalData.TabIndex = 6;
-            this.btn_SavePasonalData.UseVisualStyleBackColor = true;
-            this.btn_SavePasonalData.Click += new System.EventHandler(this.btn_SavePasonalData_Click);
+            this.btn_SavePersonalData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_SavePersonalData.BackgroundImage = global::IDJet.Properties.Resources.btn_SavePasonal;
+            this.btn_SavePersonalData.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_SavePersonalData.Location = new System.Drawing.Point(781, 10);
+            this.btn_SavePersonalData.Name = "btn_SavePersonalData";
+            this.btn_SavePersonalData.Size = new System.Drawing.Size(124, 33);
+            this.btn_SavePersonalData.TabIndex = 6;
+            this.btn_SavePersonalData.UseVisualStyleBackColor = true;
+            this.btn_SavePersonalData.Click += new System.EventHandler(this.btn_SavePersonalData_Click);
             // 
-            // btn_ReadParonalData
+            // btn_ReadPersonalData
             // 
-            this.btn_ReadParonalData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_ReadParonalData.BackgroundImage = global::IDJet.Properties.Resources.btn_ReadParonalData;
-            this.btn_ReadParonalData.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.btn_ReadParonalData.Location = new System.Drawing.Point(614, 10);
-            this.btn_ReadParonalData.Name = "btn_ReadParonalData";
-            this.btn_ReadParonalData.Size = new System.Drawing.Size(150, 33);
-            this.btn_ReadParonalData.TabIndex = 5;
-            this.btn_ReadParonalData.UseVisualStyleBackColor = true;
-            this.btn_ReadParonalData.Click += new System.EventHandler(this.btn_ReadParonalData_Click);
+            this.btn_ReadPersonalData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_ReadPersonalData.BackgroundImage = global::IDJet.Properties.Resources.btn_ReadParonalData;
+            this.btn_ReadPersonalData.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_ReadPersonalData.Location = new System.Drawing.Point(614, 10);
+            this.btn_ReadPersonalData.Name = "btn_ReadPersonalData";
+            this.btn_ReadPersonalData.Size = new System.Drawing.Size(150, 33);
+            this.btn_ReadPersonalData.TabIndex = 5;
+            this.btn_ReadPersonalData.UseVisualStyleBackColor = true;
+            this.btn_ReadPersonalData.Click += new System.EventHandler(this.btn_ReadPersonalData_Click);
             // 
             // btn_SaveCommonData
             // 
@@ -341,15 +341,15 @@ namespace IDJet
         private System.Windows.Forms.SplitContainer splitContainerTitle;
         private System.Windows.Forms.Button btn_SaveCommonData;
         private System.Windows.Forms.Button btn_ReadCommonData;
-        private System.Windows.Forms.Button btn_InportCSV;
-        private System.Windows.Forms.Button btn_SavePasonalData;
-        private System.Windows.Forms.Button btn_ReadParonalData;
-        private System.Windows.Forms.Button btn_DesginRoad;
-        private System.Windows.Forms.Button btn_DesginClear;
+        private System.Windows.Forms.Button btn_ImportCSV;
+        private System.Windows.Forms.Button btn_SavePersonalData;
+        private System.Windows.Forms.Button btn_ReadPersonalData;
+        private System.Windows.Forms.Button btn_DesignLoad;
+        private System.Windows.Forms.Button btn_DesignClear;
         private System.Windows.Forms.Button btn_SaveDesign;
         private System.Windows.Forms.Panel btnCommon;
         private System.Windows.Forms.Panel btnPrint;
         private System.Windows.Forms.Panel btnDesign;
-        private System.Windows.Forms.Panel btnPasonal;
+        private System.Windows.Forms.Panel btnPersonal;
     }
 }

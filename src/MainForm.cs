@@ -16,7 +16,7 @@ namespace IDJet
         private Control_IndividualList pIndividualListForm = new Control_IndividualList();
         private Control_IndividualData pIndividualDataForm = new Control_IndividualData();
         private Control_Design pDesignForm = new Control_Design();
-        private Control_Print pPtrintForm = new Control_Print();
+        private Control_Print pPrintForm = new Control_Print();
         private char sc = Path.DirectorySeparatorChar;
         private string appdataStr = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
 
@@ -155,18 +155,18 @@ namespace IDJet
             btn_SaveCommonData.Visible = false;
             btn_ReadCommonData.Visible = false;
 
-            btn_SavePasonalData.Visible = false;
-            btn_ReadParonalData.Visible = false;
+            btn_SavePersonalData.Visible = false;
+            btn_ReadPersonalData.Visible = false;
 
-            btn_DesginClear.Visible = false;
-            btn_DesginRoad.Visible = false;
+            btn_DesignClear.Visible = false;
+            btn_DesignLoad.Visible = false;
             btn_SaveDesign.Visible = false;
 
-            btn_InportCSV.Visible = false;
+            btn_ImportCSV.Visible = false;
 
             btnCommon.BackgroundImage = Properties.Resources.Common_1;
             btnCommon.BackgroundImage = Properties.Resources.Common_1;
-            btnPasonal.BackgroundImage = Properties.Resources.Individual_1;
+            btnPersonal.BackgroundImage = Properties.Resources.Individual_1;
             btnDesign.BackgroundImage = Properties.Resources.Design_1;
             btnPrint.BackgroundImage = Properties.Resources.Print_1;
 
@@ -182,18 +182,18 @@ namespace IDJet
             else
                 if (formNumber == 2)
                 {
-                    btnPasonal.BackgroundImage = Properties.Resources.Individual_2;
+                    btnPersonal.BackgroundImage = Properties.Resources.Individual_2;
                     splitContainerTitle.Panel1.BackgroundImage = Properties.Resources.IndividualListTitle;
 
-                    btn_SavePasonalData.Visible = true;
-                    btn_ReadParonalData.Visible = true;
+                    btn_SavePersonalData.Visible = true;
+                    btn_ReadPersonalData.Visible = true;
 
-                    btn_InportCSV.Visible = true;
+                    btn_ImportCSV.Visible = true;
                 }
                 else
                     if (formNumber == 3)
                     {
-                        btnPasonal.BackgroundImage = Properties.Resources.Individual_2;
+                        btnPersonal.BackgroundImage = Properties.Resources.Individual_2;
                         splitContainerTitle.Panel1.BackgroundImage = Properties.Resources.IndividualDataTitle;
                     }
                     else
@@ -202,8 +202,8 @@ namespace IDJet
                             btnDesign.BackgroundImage = Properties.Resources.Design_2;
                             splitContainerTitle.Panel1.BackgroundImage = Properties.Resources.DesignTitle;
 
-                            btn_DesginClear.Visible = true;
-                            btn_DesginRoad.Visible = true;
+                            btn_DesignClear.Visible = true;
+                            btn_DesignLoad.Visible = true;
                             btn_SaveDesign.Visible = true;
                         }
                         else
@@ -240,7 +240,7 @@ namespace IDJet
                 MainPanel.Controls.Clear();
                 MainPanel.Controls.Add(pCommonForm);
                 pCommonForm.Dock = DockStyle.Fill;
-                pCommonForm.Activecontrol();
+                pCommonForm.FocusFirstInput();
                 formNumber = 1;
                 ChangeTitle();
             }
@@ -251,7 +251,7 @@ namespace IDJet
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnPasonal_Click(object sender, EventArgs e)
+        private void btnPersonal_Click(object sender, EventArgs e)
         {
             this.changePrint = true;
             if (pIndividualDataForm.bDataEdit)
@@ -317,15 +317,15 @@ namespace IDJet
             if (pIndividualDataForm.bDataEdit == false)
             {
                 MainPanel.Controls.Clear();
-                MainPanel.Controls.Add(pPtrintForm);
-                pPtrintForm.Dock = DockStyle.Fill;
-                pPtrintForm.FillCommonTable();
+                MainPanel.Controls.Add(pPrintForm);
+                pPrintForm.Dock = DockStyle.Fill;
+                pPrintForm.FillCommonTable();
                 if (changePrint)
                 {
-                    pPtrintForm.FillIndividualTable();
+                    pPrintForm.FillIndividualTable();
                     changePrint = false;
                 }
-                pPtrintForm.LabelData = Control_Design.DesignData;
+                pPrintForm.LabelData = Control_Design.DesignData;
                 formNumber = 5;
                 ChangeTitle();
             }
@@ -374,7 +374,7 @@ namespace IDJet
             try
             {
                 Form_Help fHelp = new Form_Help();
-                fHelp.Form = formNumber;
+                fHelp.FormNumber = formNumber;
                 fHelp.ShowDialog();
             }
             catch
@@ -536,7 +536,7 @@ namespace IDJet
                 string[] startdir = Directory.GetDirectories(OriginFile);
                 bool i = true;
 
-                i = BackUp.Unzip(OriginFile, BackupFile);
+                i = BackUp.Zip(OriginFile, BackupFile);
                 if (i)
                 {
                     MessageBox.Show("バックアップを作成しました。", "完了");
@@ -577,7 +577,7 @@ namespace IDJet
             {
                 BackupFile = dlg.FileName;
 
-                BackUp.Zip(BackupFile, OriginFile + "Resouce");
+                BackUp.Unzip(BackupFile, OriginFile + "Resouce");
 
                 if (File.Exists(OriginFile + "Resouce" + sc + "IDJet.txt"))
                 {
@@ -605,12 +605,12 @@ namespace IDJet
                     pCommonForm.FilltmpItemNameTable();
                     pIndividualListForm.FillTable();
                     pIndividualListForm.FillItemNameTable();
-                    pPtrintForm.FillCommonTable();
-                    pPtrintForm.FillIndividualTable();
+                    pPrintForm.FillCommonTable();
+                    pPrintForm.FillIndividualTable();
                     pDesignForm.LoadDesignData();
                     pDesignForm.UpdateData();
                     pDesignForm.UpdatePicture();
-                    pPtrintForm.LabelData = Control_Design.DesignData;
+                    pPrintForm.LabelData = Control_Design.DesignData;
 
                     // 完了
                     MessageBox.Show("バックアップを復元しました。", "完了");
@@ -642,27 +642,27 @@ namespace IDJet
             pCommonForm.btnSaveCommonData_Click(sender, e);
         }
 
-        private void btn_ReadParonalData_Click(object sender, EventArgs e)
+        private void btn_ReadPersonalData_Click(object sender, EventArgs e)
         {
-            pIndividualListForm.btnReadParonalData_Click(sender, e);
+            pIndividualListForm.btnReadPersonalData_Click(sender, e);
         }
 
-        private void btn_SavePasonalData_Click(object sender, EventArgs e)
+        private void btn_SavePersonalData_Click(object sender, EventArgs e)
         {
-            pIndividualListForm.btnSavePasonal_Click(sender, e);
+            pIndividualListForm.btnSavePersonal_Click(sender, e);
         }
 
-        private void btn_InportCSV_Click(object sender, EventArgs e)
+        private void btn_ImportCSV_Click(object sender, EventArgs e)
         {
-            pIndividualListForm.btnInportCSV_Click(sender, e);
+            pIndividualListForm.btnImportCSV_Click(sender, e);
         }
 
-        private void btn_DesginRoad_Click(object sender, EventArgs e)
+        private void btn_DesignLoad_Click(object sender, EventArgs e)
         {
             pDesignForm.button_Load_Click(sender, e);
         }
 
-        private void btn_DesginClear_Click(object sender, EventArgs e)
+        private void btn_DesignClear_Click(object sender, EventArgs e)
         {
             pDesignForm.button_clear_Click(sender, e);
         }
@@ -690,7 +690,7 @@ namespace IDJet
                 return;
             }
             pDesignForm.SaveDesignData();
-            pPtrintForm.SetPoint();
+            pPrintForm.SetPoint();
         }
 
     }

@@ -1,7 +1,7 @@
 namespace IDJet
 {
     /// <summary>
-    /// 選択枠とハンドルの種類（Utils.DrawSelectoon / CheckHandle の nType）
+    /// 選択枠とハンドルの種類（Utils.DrawSelection / CheckHandle の nType）
     /// </summary>
     public static class POINT_TYPE
     {

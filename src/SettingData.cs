@@ -19,11 +19,7 @@ namespace IDJet
         }
 
         private string _password;
-        /// <summary>
-        /// The property name is spelled Passward; renaming it may affect serialized data and
-        /// callers that depend on the name.
-        /// </summary>
-        public string Passward
+        public string Password
         {
             get
             {

@@ -12,7 +12,7 @@ namespace IDJet
     {
         public string FontName = Control_Design.Default_FontName;
         public float FontSize = Control_Design.Default_FontSize;
-        public FontStyle FonyStyle = Control_Design.Default_FonyStyle;
+        public FontStyle FonyStyle = Control_Design.Default_FontStyle;
         public bool Shadow = Control_Design.Default_Shadow;
         public TextAlignment Alignment = Control_Design.Default_Alignment;
         public Color FontColor = Control_Design.Default_FontColor;

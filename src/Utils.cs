@@ -14,7 +14,7 @@ namespace IDJet
         /// <param name="g"></param>
         /// <param name="rect"></param>
         /// <param name="nType"></param>
-        public static void DrawSelectoon(Graphics g, RectangleF rect, int nType)
+        public static void DrawSelection(Graphics g, RectangleF rect, int nType)
         {
             // フレームの色を作成
             Pen pen = new Pen(Color.Gray, 1.0f);

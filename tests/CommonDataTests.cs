@@ -17,7 +17,7 @@ namespace IDJet.Tests
             boxes[3].Text = "Tokyo 1-2-3";
             boxes[13].Text = "free7";
             Field<ComboBox>(screen, "comboBox_BarcodeStyle").SelectedItem = type;
-            Field<CheckBox>(screen, "checkBox_CheckDejit").Checked = checkDigit;
+            Field<CheckBox>(screen, "checkBox_CheckDigit").Checked = checkDigit;
             Call(screen, "button_Regist_Click", null, EventArgs.Empty);
         }
 
@@ -39,7 +39,7 @@ namespace IDJet.Tests
             Assert.Equal("Tokyo 1-2-3", boxes[3].Text);
             Assert.Equal("free7", boxes[13].Text);
             Assert.Equal(BarCodeType.JAN13, Field<ComboBox>(again, "comboBox_BarcodeStyle").SelectedItem);
-            Assert.True(Field<CheckBox>(again, "checkBox_CheckDejit").Checked);
+            Assert.True(Field<CheckBox>(again, "checkBox_CheckDigit").Checked);
         }
 
         [Fact]

@@ -66,7 +66,7 @@ namespace IDJet.Tests
                 Field<ListBox>(dialog, "listBoxCSV").SelectedIndex = 0;
                 Field<ListBox>(dialog, "listBoxDB").SelectedIndex = 3;
                 Call(dialog, "btnSetcsv_Click", null, EventArgs.Empty);
-                Call(dialog, "btn_RoadCsvList_Click", null, EventArgs.Empty);
+                Call(dialog, "btn_LoadCsvList_Click", null, EventArgs.Empty);
             }
             else
             {
@@ -94,15 +94,15 @@ namespace IDJet.Tests
                 new string[] { "B-2", "Sato", "false" },
                 new string[] { "C3", "Abe", "TRUE" }
             };
-            Call(list, "InportCSV", Assign(csv, false));
+            Call(list, "ImportCSV", Assign(csv, false));
             // 2 回目は前回の割り当てで同じ列が入る
-            Call(list, "InportCSV", Assign(csv, true));
+            Call(list, "ImportCSV", Assign(csv, true));
             // 前の取り込みのあとでも、空の CSV は何も取り込まない
             Form_CSVConnect empty = new Form_CSVConnect();
             empty.CSVDataSet(new List<string[]>());
-            foreach (string button in new[] { "btnNext_Click", "btnBefore_Click", "btnAllDettach_Click", "btn_RoadCsvList_Click" })
+            foreach (string button in new[] { "btnNext_Click", "btnBefore_Click", "btnAllDetach_Click", "btn_LoadCsvList_Click" })
                 Call(empty, button, null, EventArgs.Empty);
-            Call(list, "InportCSV", empty);
+            Call(list, "ImportCSV", empty);
 
             DataTable persons = Persons(Path.Combine(folder, "Individual.mdb"));
             Assert.Equal(6, persons.Rows.Count);

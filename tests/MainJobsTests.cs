@@ -68,7 +68,7 @@ namespace IDJet.Tests
             Assert.Equal(common, File.ReadAllBytes(Path.Combine(folder, "Common.mdb")));
 
             MainForm main = new MainForm();
-            main.SettingData.Passward = main.forCode("secret");
+            main.SettingData.Password = main.forCode("secret");
             main.SaveItems(main.SettingData, Path.Combine(folder, "Setting.ids"));
             string design = Path.Combine(folder, "DesignData.idd");
             File.WriteAllText(design, "saved design");
@@ -83,7 +83,7 @@ namespace IDJet.Tests
         {
             string folder = TestHome.Use();
             MainForm main = new MainForm();
-            main.SettingData.Passward = main.forCode("old");
+            main.SettingData.Password = main.forCode("old");
             Form_Setting form = new Form_Setting { pMain = main };
             Call(form, "Form_Setting_Load", null, EventArgs.Empty);
 
@@ -93,7 +93,7 @@ namespace IDJet.Tests
             Type(form, "textBox_Confirm", "new");
             Assert.NotNull(Closing("MessageBoxForm", () => Call(form, "button_OK_Click", null, EventArgs.Empty)));
             Assert.Equal(DialogResult.None, form.DialogResult);
-            Assert.Equal("old", main.forPassword(main.SettingData.Passward));
+            Assert.Equal("old", main.forPassword(main.SettingData.Password));
 
             Type(form, "textBox_Now", "old");
             Field<CheckBox>(form, "checkBox_Grid").Checked = true;
@@ -103,7 +103,7 @@ namespace IDJet.Tests
             Assert.Equal(DialogResult.OK, form.DialogResult);
 
             SettingData saved = (SettingData)main.LoadItems(Path.Combine(folder, "Setting.ids"));
-            Assert.Equal("new", main.forPassword(saved.Passward));
+            Assert.Equal("new", main.forPassword(saved.Password));
             Assert.True(saved.Gridcheck);
             Assert.Equal(5, saved.GridWidth);
             Assert.Equal(Color.Red.ToArgb(), saved.GridColor.ToArgb());
@@ -123,10 +123,10 @@ namespace IDJet.Tests
             string zip = Path.Combine(folder, "backup.zip");
             File.WriteAllText(zip, "old");
 
-            Assert.True(BackUp.Unzip(origin, zip));
+            Assert.True(BackUp.Zip(origin, zip));
             File.WriteAllText(Path.Combine(folder, "Common.mdb"), "changed");
 
-            BackUp.Zip(zip, origin + "Resouce");
+            BackUp.Unzip(zip, origin + "Resouce");
             string restored = Path.Combine(folder, "Resouce");
             Assert.Equal(common, File.ReadAllBytes(Path.Combine(restored, "Common.mdb")));
             Assert.Equal("design", File.ReadAllText(Path.Combine(restored, "DesignData.idd")));
@@ -135,7 +135,7 @@ namespace IDJet.Tests
 
             // zip でないファイルからは何も展開しない
             string other = Path.Combine(folder, "other");
-            BackUp.Zip(Path.Combine(folder, "DesignData.idd"), other);
+            BackUp.Unzip(Path.Combine(folder, "DesignData.idd"), other);
             Assert.False(File.Exists(Path.Combine(other, "IDJet.txt")));
         }
     }
