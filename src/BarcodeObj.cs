@@ -79,17 +79,13 @@ namespace IDJet
                 MakerForm.AxQRmakerAd.InputData = DrawText;
                 MakerForm.AxQRmakerAd.Refresh();
 
-                int status = MakerForm.AxQRmakerAd.MakeStatus;
-                int w = MakerForm.AxQRmakerAd.ImageHeight;
-                int h = MakerForm.AxQRmakerAd.ImageWidth;
-
                 try
                 {
                     // A length failure still ran the maker above, but its picture is never drawn.
                     if (failed == false)
                     {
                         System.Drawing.Image img = MakerForm.AxQRmakerAd.Picture;
-                        RectangleF rectf = ((RectangleF)Position);
+                        RectangleF rectf = Position;
                         // The image is inset 2 units left and right and 1 unit top and bottom,
                         // while the white fill covers the full Position.
                         rectf.Inflate(-2, -1);
@@ -97,10 +93,9 @@ namespace IDJet
                         g.DrawImage(img, rectf);
                     }
                 }
-                catch (Exception e)
+                catch
                 {
                     failed = true;
-                    e.ToString();
                 }
 
                 MakerForm.Close();

@@ -60,7 +60,7 @@ namespace IDJet
             // newest object ends up at the top.
             for (num = DesignData.OptionData.Count - 1; num >= 0; num--)
             {
-                ObjectListView.Items.Add(DesignData.OptionData[num].DataName.ToString());
+                ObjectListView.Items.Add(DesignData.OptionData[num].DataName);
             }
             ObjectListView.EndUpdate();
             SelectObj = obj;
@@ -81,7 +81,7 @@ namespace IDJet
             ObjectListView.Items.Clear();
             for (num = DesignData.OptionData.Count - 1; num>= 0; num--)
             {
-                ObjectListView.Items.Add(DesignData.OptionData[num].DataName.ToString());
+                ObjectListView.Items.Add(DesignData.OptionData[num].DataName);
             }
             ObjectListView.EndUpdate();
         }

@@ -85,13 +85,11 @@ namespace IDJet
 			// 印刷用のグラフィックを取得
 			Graphics g = e.Graphics;
 			// The drawing unit is set to millimetres, so DesignData.LabelSize and every object
-			// position (also in millimetres) print at real size. The page and margin bounds are
-			// read, but the label is placed by the fixed offset below.
+			// position (also in millimetres) print at real size. The label is placed by the fixed
+			// offset below.
 			g.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
 			PointF p = new PointF();
 
-			RectangleF PageSize = e.PageBounds;
-			RectangleF MaringSize = e.MarginBounds;
 			RectangleF bounds = new RectangleF();
 			bounds.Width = DesignData.LabelSize.Width;
 			bounds.Height = DesignData.LabelSize.Height;
@@ -556,9 +554,7 @@ namespace IDJet
 		// 直線追加．
 		void button_Line_Click(object sender, EventArgs e)
 		{
-			FigureObj Obj = new FigureObj();
-			FigureType type = FigureType.Line;
-			CreateFigureObj(Obj, type);
+			CreateFigureObj(new FigureObj(), FigureType.Line);
 		}
 
 
@@ -566,25 +562,19 @@ namespace IDJet
 		// 四角追加．
 		void button_Rect_Click(object sender, EventArgs e)
 		{
-			FigureObj Obj = new FigureObj();
-			FigureType type = FigureType.Rect;
-			CreateFigureObj(Obj, type);
+			CreateFigureObj(new FigureObj(), FigureType.Rect);
 		}
 
 		// 楕円追加．
 		void button_Ellipse_Click(object sender, EventArgs e)
 		{
-			FigureObj Obj = new FigureObj();
-			FigureType type = FigureType.Ellipse;
-			CreateFigureObj(Obj, type);
+			CreateFigureObj(new FigureObj(), FigureType.Ellipse);
 		}
 
 		// 扇追加．
 		void button_Fan_Click(object sender, EventArgs e)
 		{
-			FigureObj Obj = new FigureObj();
-			FigureType type = FigureType.Fan;
-			CreateFigureObj(Obj, type);
+			CreateFigureObj(new FigureObj(), FigureType.Fan);
 		}
 
 		// 画像いれ

@@ -39,7 +39,7 @@ namespace IDJet
 					MyRect.Offset(-MyRect.Left, -MyRect.Top);
 					float	Ratio = 0;
 					int w = (int)DesignData.LabelSize.Width, h = (int)DesignData.LabelSize.Height;
-					float	rw = (float)w/(float)(MyRect.Width-16), rh = (float)h/(float)(MyRect.Height-16);
+					float	rw = (float)w/(MyRect.Width-16), rh = (float)h/(MyRect.Height-16);
 					if (rw >= rh)
 					{
 						Ratio = rw;
@@ -63,7 +63,6 @@ namespace IDJet
 
 					if (settingdata.Gridcheck)
 					{
-						SolidBrush gridbrush = new SolidBrush(settingdata.GridColor);
 						Pen gridpen = new Pen(settingdata.GridColor,0);
 						for ( float i = 0; i < DesignData.LabelSize.Width; i += settingdata.GridWidth )
 						{
@@ -77,7 +76,6 @@ namespace IDJet
 							PointF p1 = new PointF( LabelRect.Right ,  LabelRect.Top + i*Ratio );
 							e.Graphics.DrawLine( gridpen , p0 , p1);
 						}
-						gridbrush.Dispose();
 						gridpen.Dispose();
 					}
 
@@ -89,20 +87,18 @@ namespace IDJet
 						r.Y = LabelRect.Y + r.Y*Ratio;
 						r.Width *= Ratio;
 						r.Height *= Ratio;
-						Pen		pen = new Pen(Color.Blue);
 						if (SelectObj.ToString() == "IDJet.FigureObj" && (SelectObj as FigureObj).Type == FigureType.Rect)
 						{
-							Utils.DrawSelection(g, (r),POINT_TYPE.RECT4);
+							Utils.DrawSelection(g, r,POINT_TYPE.RECT4);
 						}
 						else if (SelectObj.ToString() == "IDJet.TextObj")
 						{
-							Utils.DrawSelection(g, (r),POINT_TYPE.RECT2);
+							Utils.DrawSelection(g, r,POINT_TYPE.RECT2);
 						}
 						else
 						{
-							Utils.DrawSelection(g, (r),POINT_TYPE.ELLIPSE4);
+							Utils.DrawSelection(g, r,POINT_TYPE.ELLIPSE4);
 						}
-						pen.Dispose();
 					}
 
 					SolidBrush BrushRed = new SolidBrush(Color.Red);
@@ -144,7 +140,7 @@ namespace IDJet
 					{
 						MoveHandle = Utils.CheckHandle(new PointF(x, y), r,POINT_TYPE.ELLIPSE4);
 					}
-					BaseRatio = (float)r.Width / r.Height;
+					BaseRatio = r.Width / r.Height;
 					if (SelectObj.ToString() == "IDJet.ImageObj")
 					{
 						if ((SelectObj as ImageObj).Image == null)
@@ -394,8 +390,6 @@ namespace IDJet
 				{
 					FigureObj	f = (FigureObj)SelectObj;
 					width = f.LineWidth;
-					Color lcolor = f.LineColor;
-					Color fcolor = f.FillColor;
 				}
 			}
 
@@ -590,13 +584,12 @@ namespace IDJet
 				}
 			}
 
-			Cursor	tempCursor = Utils.GetCursors(OverHandle);
-			this.Cursor = tempCursor;
+			this.Cursor = Utils.GetCursors(OverHandle);
 		}
 		private SizeF CheckSize(float Width, float Height)
 		{
 			bool			ShiftKey = false;
-			if (((Keys)ModifierKeys & Keys.Shift) == Keys.Shift)
+			if ((ModifierKeys & Keys.Shift) == Keys.Shift)
 			{
 				ShiftKey = true;
 			}
@@ -877,7 +870,7 @@ namespace IDJet
 				{
 					file = new FileStream(FileName, FileMode.CreateNew, FileAccess.Write);
 					BinaryFormatter		Formatter = new BinaryFormatter();
-        			Formatter.Serialize(file, (LabelInfo)DesignData);
+        			Formatter.Serialize(file, DesignData);
 				}
 				catch
 				{

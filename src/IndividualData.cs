@@ -540,13 +540,11 @@ namespace IDJet
         /// </summary>
         public object[] GetObject()
         {
-            IndividualData data = this;
-
             // The element order matches the column indexes used by Add. The trailing null makes
             // the row 21 long, one more than the 20 fields, so the table receiving this row needs
             // a 21st column. Reordering this array, or the branches in Add, without the other
             // breaks the round trip.
-            object[] row = { data.ID, data.IDforBarcode, data.Name, data.NameKana, data.NameRoma, data.Group1, data.Group2, data.Barcode, data.QRcode, data.Date, data.ExDate, data.Free1, data.Free2, data.Free3, data.Free4, data.Free5, data.Free6, data.Free7, data.Picture1, data.Picture2, null };
+            object[] row = { ID, IDforBarcode, Name, NameKana, NameRoma, Group1, Group2, Barcode, QRcode, Date, ExDate, Free1, Free2, Free3, Free4, Free5, Free6, Free7, Picture1, Picture2, null };
             return row;
         }
     }

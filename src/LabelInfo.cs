@@ -31,8 +31,8 @@ namespace IDJet
             float nW = outerBounds.Width;
             float nH = outerBounds.Height;
 
-            float rW = (float)nW / LabelSize.Width;
-            float rH = (float)nH / LabelSize.Height;
+            float rW = nW / LabelSize.Width;
+            float rH = nH / LabelSize.Height;
 
             g.ResetTransform();
             if (Printing)

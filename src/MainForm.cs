@@ -433,7 +433,7 @@ namespace IDJet
             //デシリアライズして読み込む
             try
             {
-                obj = (Object)bf.Deserialize(fs);
+                obj = bf.Deserialize(fs);
             }
             catch
             {
@@ -532,12 +532,7 @@ namespace IDJet
                 txt.Close();
                 BackupFile = fileSaveDlg.FileName;
 
-                string[] startname = Directory.GetFiles(OriginFile);
-                string[] startdir = Directory.GetDirectories(OriginFile);
-                bool i = true;
-
-                i = BackUp.Zip(OriginFile, BackupFile);
-                if (i)
+                if (BackUp.Zip(OriginFile, BackupFile))
                 {
                     MessageBox.Show("バックアップを作成しました。", "完了");
                 }

@@ -34,26 +34,19 @@ namespace IDJet
                 MakerForm.AxQRmakerAd.InputData = DrawText;
                 MakerForm.AxQRmakerAd.Refresh();
 
-                int status = MakerForm.AxQRmakerAd.MakeStatus;
-                int w = MakerForm.AxQRmakerAd.ImageHeight;
-                int h = MakerForm.AxQRmakerAd.ImageWidth;
-
-                // Failure is detected only when reading or drawing the picture throws; MakeStatus
-                // is not checked.
+                // Failure is detected only when reading or drawing the picture throws.
                 try
                 {
                     System.Drawing.Image img = MakerForm.AxQRmakerAd.Picture;
-                    RectangleF rectf = ((RectangleF)Position);
+                    RectangleF rectf = Position;
                     // Inset by 1 unit on every side inside the white-filled Position.
                     rectf.Inflate(-1, -1);
                     g.FillRectangle(Brushes.White, Position);
                     g.DrawImage(img, rectf);
                 }
-                catch (Exception e)
+                catch
                 {
                     failed = true;
-                    string s1 = e.Message;
-                    s1.ToString();
                 }
 
                 MakerForm.Close();

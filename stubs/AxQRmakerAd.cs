@@ -1,6 +1,6 @@
 // 代替品: バーコード/QR 作成 ActiveX コントロール（AxQRMAKERADLib.AxQRmakerAd）の代わり。
 // Refresh() で InputData を ZXing.Net により本当に符号化し、Picture に画像を作る。
-// 符号化できないときは MakeStatus が 0 以外、Picture が null になる。
+// 符号化できないときは Picture が null になる。
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -27,9 +27,6 @@ namespace AxQRMAKERADLib
         public int QuietZone { get; set; }
         public enumEccLevel EccLevel { get; set; }
         public string InputData { get; set; }
-        public int MakeStatus { get; private set; }
-        public int ImageWidth { get; private set; }
-        public int ImageHeight { get; private set; }
         public Image Picture { get; private set; }
 
         /// <summary>
@@ -38,8 +35,6 @@ namespace AxQRMAKERADLib
         public override void Refresh()
         {
             Picture = null;
-            ImageWidth = 0;
-            ImageHeight = 0;
             try
             {
                 if (string.IsNullOrEmpty(InputData))
@@ -60,15 +55,11 @@ namespace AxQRMAKERADLib
                 BitMatrix matrix = writer.Encode(data);
                 writer.Options.Width = matrix.Width * Scale;
                 writer.Options.Height = CodeType == enumCodeType.QR ? matrix.Height * Scale : matrix.Width * Scale / 3;
-                Bitmap bmp = writer.Write(data);
-                Picture = bmp;
-                ImageWidth = bmp.Width;
-                ImageHeight = bmp.Height;
-                MakeStatus = 0;
+                Picture = writer.Write(data);
             }
             catch (Exception)
             {
-                MakeStatus = 1;
+                // 符号化できないときは Picture が null のまま
             }
             base.Refresh();
         }
