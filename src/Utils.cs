@@ -21,8 +21,8 @@ namespace IDJet
             // フレーム作成
             switch (nType)
             {
-                case 0:
-                case 1:
+                case POINT_TYPE.RECT4:
+                case POINT_TYPE.RECT2:
                     // RectangleF is a struct, so changing rct leaves the caller's rect unchanged.
                     // The inner frame is drawn 1 unit inside rect, then the rectangle is grown by
                     // 2 to draw 1 unit outside it.
@@ -41,12 +41,12 @@ namespace IDJet
                     break;
             }
 
-            // Handles are drawn after the frame so they paint on top of it. Type 2 gets handles
+            // Handles are drawn after the frame so they paint on top of it. ELLIPSE4 gets handles
             // but no frame.
             switch (nType)
             {
                 // ハンドル作成
-                case 0: // 四隅
+                case POINT_TYPE.RECT4: // 四隅
                     // Each handle is a 6x6 square centered on a corner. For example, a Left of 100
                     // gives a square from 97 to 103.
                     RectangleF r2 = new RectangleF(rect.Left - 3, rect.Top - 3, 6, 6);   // 左上
@@ -64,7 +64,7 @@ namespace IDJet
                     g.FillRectangle(Brushes.White, r2);
                     g.DrawRectangle(pen, r2.Left, r2.Top, r2.Width, r2.Height);
                     break;
-                case 1:
+                case POINT_TYPE.RECT2:
                     RectangleF r3 = new RectangleF(rect.Left - 3, (rect.Top + rect.Bottom) / 2 - 3, 6, 6);   // 左
                     g.FillRectangle(Brushes.White, r3);
                     g.DrawRectangle(pen, r3.Left, r3.Top, r3.Width, r3.Height); 
@@ -72,7 +72,7 @@ namespace IDJet
                     g.FillRectangle(Brushes.White, r3);
                     g.DrawRectangle(pen, r3.Left, r3.Top, r3.Width, r3.Height);
                     break;
-                case 2:
+                case POINT_TYPE.ELLIPSE4:
                     RectangleF r4 = new RectangleF(rect.Left - 3, rect.Top - 3, 6, 6);   // 左上
                     g.FillRectangle(Brushes.White, r4);
                     g.DrawRectangle(pen, r4.Left, r4.Top, r4.Width, r4.Height); 
@@ -97,12 +97,12 @@ namespace IDJet
         {
             // A return of -1 means the point missed the frame. The codes are laid out like a 3x3
             // grid: 0/2/6/8 are corners, 3/5 are the left and right middles, and 4 is the inside.
-            // Codes 9 and 10 are the top-left and bottom-right handles of type 2.
+            // Codes 9 and 10 are the top-left and bottom-right handles of ELLIPSE4.
             int nIndex = -1;
  
             switch (nType)
             {
-                case 0: // 四隅
+                case POINT_TYPE.RECT4: // 四隅
                     // The vertical band is checked first. It gives 0 for the top or 6 for the
                     // bottom, and the horizontal test then adds 0 or 2. For example, bottom plus
                     // right gives 6 + 2 = 8.
@@ -122,7 +122,7 @@ namespace IDJet
                         else { nIndex = -1; }
                     }
                     break;
-                case 1:
+                case POINT_TYPE.RECT2:
                     float fCenter_Y = (MoveFrameRect.Top + MoveFrameRect.Bottom) / 2;
                     // The band is ±3 around the vertical center, the same size as the drawn side
                     // handles.
@@ -133,7 +133,7 @@ namespace IDJet
                         else if (MoveFrameRect.Right - 3 <= e.X && e.X <= MoveFrameRect.Right + 3)
                         { nIndex = 5; }	// 右のとき
                     } break;
-                case 2:
+                case POINT_TYPE.ELLIPSE4:
                     if (MoveFrameRect.Top - 3 <= e.Y && e.Y <= MoveFrameRect.Top + 3 && MoveFrameRect.Left - 3 <= e.X && e.X <= MoveFrameRect.Left + 3) // 左上のとき		
                     { nIndex = 9; }
                     else if (MoveFrameRect.Bottom - 3 <= e.Y && e.Y <= MoveFrameRect.Bottom + 3 && MoveFrameRect.Right - 3 <= e.X && e.X <= MoveFrameRect.Right + 3) // 右下のとき
