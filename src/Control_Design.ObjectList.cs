@@ -138,7 +138,7 @@ namespace IDJet
                 Point pnt = ObjectListView.PointToClient(new Point(e.X, e.Y));
                 ListViewItem itemDrop = ObjectListView.GetItemAt(pnt.X, pnt.Y);
                 //どこにもドロップされていないときは末尾にドロップされたこととする
-                int iDrop, iDrag , count;
+                int iDrop, count;
                 iDrop = ObjectListView.Items.IndexOf(itemDrop);
                 if (iDrop == -1)
                 {
